@@ -5,6 +5,29 @@ namespace Com.Cyvenex.H1.Communication
 {
     public sealed partial class CommunicationSerializer : TypeModel
     {
+private static void Write(global::Com.Cyvenex.H1.Communication.CSEquipToHero instance, ProtoBuf.ProtoWriter dest)
+{
+    if(instance.GetType() != typeof(global::Com.Cyvenex.H1.Communication.CSEquipToHero))
+        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Com.Cyvenex.H1.Communication.CSEquipToHero), instance.GetType());
+    global::Com.Cyvenex.H1.Communication.CSEquipToHero value_local  = instance;
+        {
+            var __value = value_local.heroId;
+            if (__value != 0)
+            {
+          ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+          ProtoBuf.ProtoWriter.WriteInt32(__value, dest);
+            }
+        }
+        {
+            var __value = value_local.equipLocation;
+            if (__value != 0)
+            {
+          ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
+          ProtoBuf.ProtoWriter.WriteInt32(__value, dest);
+            }
+        }
+    ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
+}
 /// <summary>
 /// Reads a CSEquipToHero from the current message. The loop ends when ReadFieldHeader returns 0,
 /// which marks the end of the message. If a field number repeats, the later value overwrites the

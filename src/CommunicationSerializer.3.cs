@@ -162,7 +162,7 @@ namespace Com.Cyvenex.H1.Communication
 			// shifted left by 3 with wire type 0, then 0x05. A negative value costs a ten-byte
 			// varint.
 			if(sendWorldTimes!=default(Int32)){
-				ProtoWriter.WriteFieldHeader(1,WireType.Varint,writer);
+				ProtoWriter.WriteFieldHeader(1,WireType.Variant,writer);
 				ProtoWriter.WriteInt32(sendWorldTimes,writer);
 			}
 			ProtoWriter.AppendExtensionData(o,writer);
@@ -365,7 +365,7 @@ namespace Com.Cyvenex.H1.Communication
 			// 0 is skipped like the other defaults. Any other value, including a negative one,
 			// goes out as a varint under header 0x10, which is field 2 with wire type 0.
 			if(platformUserId!=default(Int64)){
-				ProtoWriter.WriteFieldHeader(2,WireType.Varint,writer);
+				ProtoWriter.WriteFieldHeader(2,WireType.Variant,writer);
 				ProtoWriter.WriteInt64(platformUserId,writer);
 			}
 			var loginmd5=o.loginmd5;
@@ -425,7 +425,7 @@ namespace Com.Cyvenex.H1.Communication
 			var killCDTimes=o.killCDTimes;
 			// As with the other Int32 fields, 0 means "absent" on the wire.
 			if(killCDTimes!=default(Int32)){
-				ProtoWriter.WriteFieldHeader(1,WireType.Varint,writer);
+				ProtoWriter.WriteFieldHeader(1,WireType.Variant,writer);
 				ProtoWriter.WriteInt32(killCDTimes,writer);
 			}
 			ProtoWriter.AppendExtensionData(o,writer);
@@ -465,7 +465,7 @@ namespace Com.Cyvenex.H1.Communication
 			var isHaveUnion=o.isHaveUnion;
 			// isHaveUnion is an Int32 varint, not a bool. Any non-zero value is written as it is.
 			if(isHaveUnion!=default(Int32)){
-				ProtoWriter.WriteFieldHeader(2,WireType.Varint,writer);
+				ProtoWriter.WriteFieldHeader(2,WireType.Variant,writer);
 				ProtoWriter.WriteInt32(isHaveUnion,writer);
 			}
 			ProtoWriter.AppendExtensionData(o,writer);

@@ -910,5 +910,52 @@ namespace Com.Cyvenex.H1.Communication
 }
             ProtoWriter.AppendExtensionData(((IExtensible)(value)), dest);
         }
+        private static SCExpeditionBox Read(SCExpeditionBox value, ProtoReader source) {
+           int num;
+           while ((num = source.ReadFieldHeader()) > 0)
+            {
+                switch (num){
+                    case 1:
+                            {
+                                if (value == default(SCExpeditionBox)) {
+                                    SCExpeditionBox obj = new SCExpeditionBox();
+                                    ProtoReader.NoteObject(obj, source);
+                                    value = obj;
+                                }
+                                List<ExpeditionBoxResult> result = value.result;
+                                if (result == default(System.Collections.Generic.List<Com.Cyvenex.H1.Communication.ExpeditionBoxResult>)) {
+                                    result = new System.Collections.Generic.List<ExpeditionBoxResult>();
+}
+                                int tmp = source.FieldNumber;
+                                do
+                                {
+                                    List<ExpeditionBoxResult> resultitem = ((System.Collections.Generic.List<Com.Cyvenex.H1.Communication.ExpeditionBoxResult>)(result));
+                                    SubItemToken token = ProtoReader.StartSubItem(source);
+                                    ExpeditionBoxResult val = Read(((ExpeditionBoxResult)(default(ExpeditionBoxResult))), source);
+                                    ProtoReader.EndSubItem(token, source);
+                                    resultitem.Add(val);
+}
+                                while ((source.TryReadFieldHeader(tmp) != false));
+                            }
+                        break;
+                    default:
+                    {
+                        if (value == default(SCExpeditionBox)) {
+                            SCExpeditionBox obj = new SCExpeditionBox();
+                            ProtoReader.NoteObject(obj, source);
+                            value = obj;
+                        }
+                        source.AppendExtensionData(((IExtensible)(value)));
+                    }
+                        break;
+}
+            }
+            if (value == default(SCExpeditionBox)) {
+                SCExpeditionBox obj = new SCExpeditionBox();
+                ProtoReader.NoteObject(obj, source);
+                value = obj;
+            }
+            return value;
+        }
     }
 }

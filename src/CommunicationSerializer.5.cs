@@ -335,7 +335,7 @@ namespace Com.Cyvenex.H1.Communication
                 // starts at zero.
                 if (flag != 0)
                 {
-                    ProtoWriter.WriteFieldHeader(1, WireType.Varint, w);
+                    ProtoWriter.WriteFieldHeader(1, WireType.Variant, w);
                     // A varint int32 takes 1 byte for 0 to 127 (for example 300 needs 2 bytes). A
                     // negative value is sign-extended and always takes 10 bytes.
                     ProtoWriter.WriteInt32(flag, w);
@@ -575,7 +575,7 @@ namespace Com.Cyvenex.H1.Communication
                 // reader can only ever see zero as "absent".
                 if (totalAttackNum != 0)
                 {
-                    ProtoWriter.WriteFieldHeader(1, WireType.Varint, w);
+                    ProtoWriter.WriteFieldHeader(1, WireType.Variant, w);
                     ProtoWriter.WriteInt32(totalAttackNum, w);
                 }
             }
@@ -583,7 +583,7 @@ namespace Com.Cyvenex.H1.Communication
                 int haveAttackNum = r.haveAttackNum;
                 if (haveAttackNum != 0)
                 {
-                    ProtoWriter.WriteFieldHeader(2, WireType.Varint, w);
+                    ProtoWriter.WriteFieldHeader(2, WireType.Variant, w);
                     ProtoWriter.WriteInt32(haveAttackNum, w);
                 }
             }
@@ -593,7 +593,7 @@ namespace Com.Cyvenex.H1.Communication
                 // stay short, but any negative value takes 10 bytes.
                 if (spareTime != 0L)
                 {
-                    ProtoWriter.WriteFieldHeader(3, WireType.Varint, w);
+                    ProtoWriter.WriteFieldHeader(3, WireType.Variant, w);
                     ProtoWriter.WriteInt64(spareTime, w);
                 }
             }
@@ -601,7 +601,7 @@ namespace Com.Cyvenex.H1.Communication
                 int rankNum = r.rankNum;
                 if (rankNum != 0)
                 {
-                    ProtoWriter.WriteFieldHeader(4, WireType.Varint, w);
+                    ProtoWriter.WriteFieldHeader(4, WireType.Variant, w);
                     ProtoWriter.WriteInt32(rankNum, w);
                 }
             }

@@ -1137,5 +1137,42 @@ namespace Com.Cyvenex.H1.Communication
                 ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
             } while (false);
         }
+        private static SCSellGoods Read(SCSellGoods value, ProtoReader reader)
+        {
+            int num;
+            while ((num = reader.ReadFieldHeader()) > 0)
+                switch (num)
+                {
+                    case 1:
+                        {
+                            if (value == null)
+                            {
+                                SCSellGoods obj = new SCSellGoods();
+                                ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                                value = obj;
+                            }
+                            int flag;
+                            flag = reader.ReadInt32();
+                            value.flag = flag;
+                        }
+                        break;
+                    default:
+                        if (value == null)
+                        {
+                            SCSellGoods obj1 = new SCSellGoods();
+                            ProtoBuf.ProtoReader.NoteObject(obj1, reader);
+                            value = obj1;
+                        }
+                        reader.AppendExtensionData(value);
+                        break;
+                }
+            if (value == null)
+            {
+                SCSellGoods obj2 = new SCSellGoods();
+                ProtoBuf.ProtoReader.NoteObject(obj2, reader);
+                value = obj2;
+            }
+            return value;
+        }
     }
 }

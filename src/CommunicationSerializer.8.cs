@@ -7,6 +7,117 @@ namespace Com.Cyvenex.H1.Communication
 
     public sealed partial class CommunicationSerializer : TypeModel
     {
+        private static void Write(WuLinBattleInfo value, ProtoWriter dest)
+        {
+            if ((value.GetType() != typeof(WuLinBattleInfo)))
+            {
+                TypeModel.ThrowUnexpectedSubtype(typeof(WuLinBattleInfo), value.GetType());
+            }
+            long attPId = value.attPId;
+            if (attPId != 0L)
+            {
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+                ProtoWriter.WriteInt64(attPId, dest);
+            }
+            string attplayerName = value.attplayerName;
+            if (((attplayerName != null) && (attplayerName != "")))
+            {
+                ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
+                ProtoWriter.WriteString(attplayerName, dest);
+            }
+            int attPLId = value.attPLId;
+            if (attPLId != 0)
+            {
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
+                ProtoWriter.WriteInt32(attPLId, dest);
+            }
+            int attHPId = value.attHPId;
+            if (attHPId != 0)
+            {
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
+                ProtoWriter.WriteInt32(attHPId, dest);
+            }
+            long defPId = value.defPId;
+            if (defPId != 0L)
+            {
+                ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
+                ProtoWriter.WriteInt64(defPId, dest);
+            }
+            string defplayerName = value.defplayerName;
+            if (((defplayerName != null) && (defplayerName != "")))
+            {
+                ProtoWriter.WriteFieldHeader(6, WireType.String, dest);
+                ProtoWriter.WriteString(defplayerName, dest);
+            }
+            int defPLId = value.defPLId;
+            if (defPLId != 0)
+            {
+                ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
+                ProtoWriter.WriteInt32(defPLId, dest);
+            }
+            int defHPId = value.defHPId;
+            if (defHPId != 0)
+            {
+                ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
+                ProtoWriter.WriteInt32(defHPId, dest);
+            }
+            int battleId = value.BattleId;
+            if (battleId != 0)
+            {
+                ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
+                ProtoWriter.WriteInt32(battleId, dest);
+            }
+            int isWin = value.isWin;
+            if (isWin != 0)
+            {
+                ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
+                ProtoWriter.WriteInt32(isWin, dest);
+            }
+            int round = value.round;
+            if (round != 0)
+            {
+                ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
+                ProtoWriter.WriteInt32(round, dest);
+            }
+            int group = value.group;
+            if (group != 0)
+            {
+                ProtoWriter.WriteFieldHeader(12, WireType.Variant, dest);
+                ProtoWriter.WriteInt32(group, dest);
+            }
+            int attWinNum = value.attWinNum;
+            if (attWinNum != 0)
+            {
+                ProtoWriter.WriteFieldHeader(13, WireType.Variant, dest);
+                ProtoWriter.WriteInt32(attWinNum, dest);
+            }
+            int attLoseNum = value.attLoseNum;
+            if (attLoseNum != 0)
+            {
+                ProtoWriter.WriteFieldHeader(14, WireType.Variant, dest);
+                ProtoWriter.WriteInt32(attLoseNum, dest);
+            }
+            int defWinNum = value.defWinNum;
+            if (defWinNum != 0)
+            {
+                ProtoWriter.WriteFieldHeader(15, WireType.Variant, dest);
+                ProtoWriter.WriteInt32(defWinNum, dest);
+            }
+            int defWinLoseNum = value.defWinLoseNum;
+            if (defWinLoseNum != 0)
+            {
+                ProtoWriter.WriteFieldHeader(16, WireType.Variant, dest);
+                ProtoWriter.WriteInt32(defWinLoseNum, dest);
+            }
+            int littleGroup = value.littleGroup;
+            if (littleGroup != 0)
+            {
+                ProtoWriter.WriteFieldHeader(17, WireType.Variant, dest);
+                ProtoWriter.WriteInt32(littleGroup, dest);
+            }
+            ProtoWriter.AppendExtensionData(value, dest);
+        }
+
         /// <summary>
         /// This reads a match record of attacker fields 1 to 4, defender fields 5 to 8, then
         /// battle, round, group and win/loss counts, all as varints. It merges into value when one
@@ -1055,6 +1166,66 @@ namespace Com.Cyvenex.H1.Communication
                 }
             }
             ProtoWriter.AppendExtensionData(value, dest);
+        }
+
+        private static WuLinMyHeroInfo Read(WuLinMyHeroInfo value, ProtoReader source)
+        {
+            int fieldNumber;
+            while ((fieldNumber = source.ReadFieldHeader()) > 0)
+            {
+                int intValue;
+                List<ChatArenaHeroInfo> list;
+                switch (fieldNumber)
+                {
+                    case 1:
+                        if (value == null)
+                        {
+                            WuLinMyHeroInfo created = new WuLinMyHeroInfo();
+                            ProtoReader.NoteObject(created, source);
+                            value = created;
+                        }
+                        intValue = source.ReadInt32();
+                        value.pos = intValue;
+                        continue;
+
+                    case 2:
+                        if (value == null)
+                        {
+                            WuLinMyHeroInfo created = new WuLinMyHeroInfo();
+                            ProtoReader.NoteObject(created, source);
+                            value = created;
+                        }
+                        list = value.attackHeros;
+                        if (list == null)
+                        {
+                            list = new List<ChatArenaHeroInfo>();
+                        }
+                        intValue = source.FieldNumber;
+                        do
+                        {
+                            SubItemToken token1 = ProtoReader.StartSubItem(source);
+                            ChatArenaHeroInfo info = Read((ChatArenaHeroInfo)null, source);
+                            ProtoReader.EndSubItem(token1, source);
+                            list.Add(info);
+                        }
+                        while (source.TryReadFieldHeader(intValue));
+                        continue;
+                }
+                if (value == null)
+                {
+                    WuLinMyHeroInfo created = new WuLinMyHeroInfo();
+                    ProtoReader.NoteObject(created, source);
+                    value = created;
+                }
+                source.AppendExtensionData(value);
+            }
+            if (value == null)
+            {
+                WuLinMyHeroInfo created = new WuLinMyHeroInfo();
+                ProtoReader.NoteObject(created, source);
+                value = created;
+            }
+            return value;
         }
     }
 }

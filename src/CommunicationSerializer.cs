@@ -2,6 +2,17 @@ namespace Com.Cyvenex.H1.Communication
 {
   public sealed partial class CommunicationSerializer : global::ProtoBuf.Meta.TypeModel
   {
+    private static void Write(CSChanageHeadPoto obj, global::ProtoBuf.ProtoWriter writer)
+    {
+        if (((object) obj).GetType() != typeof(CSChanageHeadPoto)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(CSChanageHeadPoto), ((object) obj).GetType());
+        int num = obj.HPId;
+        if(num != 0)
+        {
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
+        }
+        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) obj, writer);
+    }
     private static  CSChanageHeadPoto Read(CSChanageHeadPoto obj, global::ProtoBuf.ProtoReader reader)
     {
         int num;
@@ -94,7 +105,7 @@ namespace Com.Cyvenex.H1.Communication
         long num = (long) obj.PMId;
         if(num != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt64(num, writer);
         }
         {
@@ -107,7 +118,7 @@ namespace Com.Cyvenex.H1.Communication
                 foreach (int item in items)
                 {
                     {
-                        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+                        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
                         global::ProtoBuf.ProtoWriter.WriteInt32(item, writer);
                     }
                     
@@ -119,7 +130,7 @@ namespace Com.Cyvenex.H1.Communication
             int num2 = obj.mnum;
             if(num2 != 0)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(num2, writer);
             }
         }
@@ -180,7 +191,7 @@ namespace Com.Cyvenex.H1.Communication
                         // and EndSubItem must run to restore the outer limit before the next field
                         // header is read.
                         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                        while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, reader))
+                        while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, reader))
                         {
                             list.Add(reader.ReadInt32());
                         }
@@ -320,14 +331,14 @@ namespace Com.Cyvenex.H1.Communication
         int num = obj.type;
         if(num != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
         }
         {
             int num2 = obj.num;
             if(num2 != 0)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(num2, writer);
             }
         }
@@ -394,7 +405,7 @@ namespace Com.Cyvenex.H1.Communication
         int num = obj.chatType;
         if(num != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) obj, writer);
@@ -655,7 +666,7 @@ namespace Com.Cyvenex.H1.Communication
             int num = obj.channelId;
             if(num != 0)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
             }
         }
@@ -663,7 +674,7 @@ namespace Com.Cyvenex.H1.Communication
             int val3 = obj.platformId;
             if(val3 != 0)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(val3, writer);
             }
         }
@@ -762,7 +773,7 @@ namespace Com.Cyvenex.H1.Communication
         int num = obj.platformId;
         if(num != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
         }
         {
@@ -898,7 +909,7 @@ namespace Com.Cyvenex.H1.Communication
         int num = obj.applyId;
         if(num != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
         }
         {
@@ -907,7 +918,7 @@ namespace Com.Cyvenex.H1.Communication
             int num3 = obj.yesOrno;
             if(num3 != 0)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(num3, writer);
             }
         }
@@ -915,7 +926,7 @@ namespace Com.Cyvenex.H1.Communication
             int num5 = obj.unionId;
             if(num5 != 0)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(num5, writer);
             }
         }
@@ -995,7 +1006,7 @@ namespace Com.Cyvenex.H1.Communication
         int num = obj.heroId;
         if(num != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
         }
         {
@@ -1003,7 +1014,7 @@ namespace Com.Cyvenex.H1.Communication
             long num3 = (long) obj.PId;
             if(num3 != 0)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt64(num3, writer);
             }
         }
@@ -1011,7 +1022,7 @@ namespace Com.Cyvenex.H1.Communication
             int num5 = obj.type;
             if(num5 != 0)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(num5, writer);
             }
         }
