@@ -787,6 +787,7 @@ namespace Com.Cyvenex.H1.Communication {
         case 601: Write((WuLinHeroStr) value, dest); return;
         case 602: Write((WuLinMyHeroInfo) value, dest); return;
       }
+      ThrowUnexpectedType(value.GetType());
     }
     protected override object Deserialize(int key, object value, global::ProtoBuf.ProtoReader source) {
       switch (key) {
@@ -921,6 +922,7 @@ namespace Com.Cyvenex.H1.Communication {
         case 601: return Read((WuLinHeroStr) value, source);
         case 602: return Read((WuLinMyHeroInfo) value, source);
       }
+      foreach (var known in knownTypes) if (known.Value == key) ThrowUnexpectedType(known.Key);
       return null;
     }
   }

@@ -150,5 +150,13 @@ namespace Com.Cyvenex.H1.Communication.Tests
             var root = Assert.Throws<InvalidOperationException>(() => Wire.Bytes(new NotRegistered()));
             Assert.Contains(nameof(NotRegistered), root.Message);
         }
+
+        [Fact]
+        public void RegisteredTypeWithoutALayoutIsRefusedNotDropped()
+        {
+            Assert.Throws<InvalidOperationException>(() => Wire.Bytes(new ActivityDefine()));
+            var read = Assert.Throws<InvalidOperationException>(() => Wire.Read(new byte[] { 0x08, 0x01 }, new ActivityDefine()));
+            Assert.Contains(nameof(ActivityDefine), read.Message);
+        }
     }
 }
