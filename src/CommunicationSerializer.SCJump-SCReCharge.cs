@@ -8,620 +8,620 @@ namespace Com.Cyvenex.H1.Communication
     /// Only the exact type is accepted. A subclass instance throws here, because its extra members
     /// have no field number in this layout and would be lost silently.
     /// </summary>
-    private static void Write(SCJumpBattle a, global::ProtoBuf.ProtoWriter b)
+    private static void Write(SCJumpBattle value, global::ProtoBuf.ProtoWriter writer)
     {
-      if (!object.ReferenceEquals(a.GetType(), typeof(SCJumpBattle)))
+      if (!object.ReferenceEquals(value.GetType(), typeof(SCJumpBattle)))
       {
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SCJumpBattle), a.GetType());
+        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SCJumpBattle), value.GetType());
       }
         // A null list writes nothing, and an empty list also writes nothing, so a reader cannot
         // tell the two apart. Each element gets its own header for field 1; the elements are not
         // packed.
-        if(a.jumpResult != null)
+        if(value.jumpResult != null)
         {
-          foreach(var x in a.jumpResult)
+          foreach(var x in value.jumpResult)
           {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
             // StartSubItem and EndSubItem write the length prefix of the element. Every
             // StartSubItem token must be closed in order, or the enclosing lengths are wrong.
-            var token = global::ProtoBuf.ProtoWriter.StartSubItem(x, b);
-            Write(x, b);
-            global::ProtoBuf.ProtoWriter.EndSubItem(token, b);
+            var token = global::ProtoBuf.ProtoWriter.StartSubItem(x, writer);
+            Write(x, writer);
+            global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
           }
         }
-        if(a.otherGoods != null)
+        if(value.otherGoods != null)
         {
-          foreach(var x in a.otherGoods)
+          foreach(var x in value.otherGoods)
           {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, b);
-            var token = global::ProtoBuf.ProtoWriter.StartSubItem(x, b);
-            Write(x, b);
-            global::ProtoBuf.ProtoWriter.EndSubItem(token, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
+            var token = global::ProtoBuf.ProtoWriter.StartSubItem(x, writer);
+            Write(x, writer);
+            global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
           }
         }
         // Null and "" are both omitted, and on reading both leave the field at its default. A
         // field that must stay distinguishable as empty cannot rely on this encoding.
-        if (a.specialShopStr != null && a.specialShopStr != "")
+        if (value.specialShopStr != null && value.specialShopStr != "")
         {
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, b);
-          global::ProtoBuf.ProtoWriter.WriteString(a.specialShopStr, b);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
+          global::ProtoBuf.ProtoWriter.WriteString(value.specialShopStr, writer);
         }
         // Unknown fields kept from an earlier Read are written after the known ones. Their field
         // numbers must not clash with fields 1 to 3, or a reader would see duplicates.
-        global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
     }
     /// <summary>
-    /// Merges into 'a' when a caller passes an existing instance; with null, an instance is created
-    /// on the first field. Fields missing from the input keep whatever value 'a' already had.
+    /// Merges into 'value' when a caller passes an existing instance; with null, an instance is
+    /// created on the first field. Fields missing from the input keep what 'value' already had.
     /// </summary>
-    private static SCJumpBattle Read(SCJumpBattle a, global::ProtoBuf.ProtoReader b)
+    private static SCJumpBattle Read(SCJumpBattle value, global::ProtoBuf.ProtoReader reader)
     {
       int num;
       // ReadFieldHeader returns 0 at the end of the current message or sub-item, so this loop
       // stops at the length boundary set by the caller's StartSubItem, not at the end of the
       // stream.
-      while((num = b.ReadFieldHeader()) > 0)
+      while((num = reader.ReadFieldHeader()) > 0)
       {
         if(num == 1)
         {
           // The object is created lazily and registered with NoteObject before any child is read,
           // so reference tracking can resolve the instance while its own sub-items are still being
           // read.
-          if (object.ReferenceEquals(a, null)) { a = new SCJumpBattle(); global::ProtoBuf.ProtoReader.NoteObject(a, b); }
-          var list = a.jumpResult;
+          if (object.ReferenceEquals(value, null)) { value = new SCJumpBattle(); global::ProtoBuf.ProtoReader.NoteObject(value, reader); }
+          var list = value.jumpResult;
           if (list == null) list = new global::System.Collections.Generic.List<JumpCopyResult>();
           // The do/while takes every directly following entry with the same field number in one
           // pass. Entries for field 1 that come back after another field re-enter through the
           // outer loop and are handled the same way.
-          int field = b.FieldNumber;
+          int field = reader.FieldNumber;
           do
           {
             // Each element is a length-delimited sub-message. EndSubItem checks that Read consumed
             // exactly that length before the next header is read.
-            var tk = global::ProtoBuf.ProtoReader.StartSubItem(b);
+            var tk = global::ProtoBuf.ProtoReader.StartSubItem(reader);
             // Each element is always read from null, so every list entry is a fresh instance and
             // never a merge into an earlier one.
-            JumpCopyResult newVal = Read((JumpCopyResult)null, b);
-            global::ProtoBuf.ProtoReader.EndSubItem(tk, b);
+            JumpCopyResult newVal = Read((JumpCopyResult)null, reader);
+            global::ProtoBuf.ProtoReader.EndSubItem(tk, reader);
             list.Add(newVal);
-          } while (b.TryReadFieldHeader(field));
+          } while (reader.TryReadFieldHeader(field));
         }
         else if(num == 2)
         {
-          if (object.ReferenceEquals(a, null)) { a = new SCJumpBattle(); global::ProtoBuf.ProtoReader.NoteObject(a, b); }
-          var list = a.otherGoods;
+          if (object.ReferenceEquals(value, null)) { value = new SCJumpBattle(); global::ProtoBuf.ProtoReader.NoteObject(value, reader); }
+          var list = value.otherGoods;
           if (list == null) list = new global::System.Collections.Generic.List<CopyDropItem>();
-          int field = b.FieldNumber;
+          int field = reader.FieldNumber;
           do
           {
-            var tk = global::ProtoBuf.ProtoReader.StartSubItem(b);
-            CopyDropItem newVal = Read((CopyDropItem)null, b);
-            global::ProtoBuf.ProtoReader.EndSubItem(tk, b);
+            var tk = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+            CopyDropItem newVal = Read((CopyDropItem)null, reader);
+            global::ProtoBuf.ProtoReader.EndSubItem(tk, reader);
             list.Add(newVal);
-          } while (b.TryReadFieldHeader(field));
+          } while (reader.TryReadFieldHeader(field));
         }
         else if(num == 3)
         {
-          if (object.ReferenceEquals(a, null)) { a = new SCJumpBattle(); global::ProtoBuf.ProtoReader.NoteObject(a, b); }
+          if (object.ReferenceEquals(value, null)) { value = new SCJumpBattle(); global::ProtoBuf.ProtoReader.NoteObject(value, reader); }
           // An empty string on the wire arrives as "" and overwrites any earlier value. Only a
           // null result leaves the field unchanged.
-          var tmp = b.ReadString();
-          if (tmp != null) a.specialShopStr = tmp;
+          var tmp = reader.ReadString();
+          if (tmp != null) value.specialShopStr = tmp;
         }
         else
         {
           // Unrecognised field numbers are stored on the instance, so a later Write sends them
           // back out unchanged.
-          if (object.ReferenceEquals(a, null)) { a = new SCJumpBattle(); global::ProtoBuf.ProtoReader.NoteObject(a, b); }
-          b.AppendExtensionData(a);
+          if (object.ReferenceEquals(value, null)) { value = new SCJumpBattle(); global::ProtoBuf.ProtoReader.NoteObject(value, reader); }
+          reader.AppendExtensionData(value);
         }
       }
       // Empty input, or a zero-length sub-item, still yields a new instance, so callers never get
       // null back from Read.
-      if (object.ReferenceEquals(a, null)) { a = new SCJumpBattle(); global::ProtoBuf.ProtoReader.NoteObject(a, b); }
-      return a;
+      if (object.ReferenceEquals(value, null)) { value = new SCJumpBattle(); global::ProtoBuf.ProtoReader.NoteObject(value, reader); }
+      return value;
     }
     /// <summary>
     /// This message has no known fields of its own. Anything in it lives only in the extension
     /// data.
     /// </summary>
-    private static void Write(SCKillCoolingTime a, global::ProtoBuf.ProtoWriter b)
+    private static void Write(SCKillCoolingTime value, global::ProtoBuf.ProtoWriter writer)
     {
-      if (!object.ReferenceEquals(a.GetType(), typeof(SCKillCoolingTime)))
+      if (!object.ReferenceEquals(value.GetType(), typeof(SCKillCoolingTime)))
       {
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SCKillCoolingTime), a.GetType());
+        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SCKillCoolingTime), value.GetType());
       }
-        global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
     }
-    private static SCKillCoolingTime Read(SCKillCoolingTime a, global::ProtoBuf.ProtoReader b)
+    private static SCKillCoolingTime Read(SCKillCoolingTime value, global::ProtoBuf.ProtoReader reader)
     {
       int num;
       // With no known fields, every header that arrives goes into extension data, so even
       // unexpected content survives a round trip.
-      while((num = b.ReadFieldHeader()) > 0)
+      while((num = reader.ReadFieldHeader()) > 0)
       {
-          if (object.ReferenceEquals(a, null)) { a = new SCKillCoolingTime(); global::ProtoBuf.ProtoReader.NoteObject(a, b); }
-          b.AppendExtensionData(a);
+          if (object.ReferenceEquals(value, null)) { value = new SCKillCoolingTime(); global::ProtoBuf.ProtoReader.NoteObject(value, reader); }
+          reader.AppendExtensionData(value);
       }
-      if (object.ReferenceEquals(a, null)) { a = new SCKillCoolingTime(); global::ProtoBuf.ProtoReader.NoteObject(a, b); }
-      return a;
+      if (object.ReferenceEquals(value, null)) { value = new SCKillCoolingTime(); global::ProtoBuf.ProtoReader.NoteObject(value, reader); }
+      return value;
     }
-    private static void Write(SCLeaveMineral a, global::ProtoBuf.ProtoWriter b)
+    private static void Write(SCLeaveMineral value, global::ProtoBuf.ProtoWriter writer)
     {
-      if (!object.ReferenceEquals(a.GetType(), typeof(SCLeaveMineral)))
+      if (!object.ReferenceEquals(value.GetType(), typeof(SCLeaveMineral)))
       {
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SCLeaveMineral), a.GetType());
+        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SCLeaveMineral), value.GetType());
       }
         // Zero is the default and is not written. A reader that gets no field 1 leaves classId as
         // it was, which for a fresh instance is 0.
-        if(a.classId != 0)
+        if(value.classId != 0)
         {
           // Int32 uses plain varint encoding, not zigzag. Example: classId 5 takes one tag byte
           // plus one value byte, while classId -1 takes one tag byte plus ten value bytes, because
           // negatives are sign-extended to 64 bits.
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
-          global::ProtoBuf.ProtoWriter.WriteInt32(a.classId, b);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+          global::ProtoBuf.ProtoWriter.WriteInt32(value.classId, writer);
         }
-        if(a.valNum != 0)
+        if(value.valNum != 0)
         {
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
-          global::ProtoBuf.ProtoWriter.WriteInt32(a.valNum, b);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
+          global::ProtoBuf.ProtoWriter.WriteInt32(value.valNum, writer);
         }
-        if(a.objId != 0)
+        if(value.objId != 0)
         {
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, b);
-          global::ProtoBuf.ProtoWriter.WriteInt32(a.objId, b);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
+          global::ProtoBuf.ProtoWriter.WriteInt32(value.objId, writer);
         }
-        if(a.propId != 0)
+        if(value.propId != 0)
         {
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, b);
-          global::ProtoBuf.ProtoWriter.WriteInt32(a.propId, b);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
+          global::ProtoBuf.ProtoWriter.WriteInt32(value.propId, writer);
         }
-        global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
     }
-    private static SCLeaveMineral Read(SCLeaveMineral a, global::ProtoBuf.ProtoReader b)
+    private static SCLeaveMineral Read(SCLeaveMineral value, global::ProtoBuf.ProtoReader reader)
     {
       int num;
-      while((num = b.ReadFieldHeader()) > 0)
+      while((num = reader.ReadFieldHeader()) > 0)
       {
         if(num == 1)
         {
-          if (object.ReferenceEquals(a, null)) { a = new SCLeaveMineral(); global::ProtoBuf.ProtoReader.NoteObject(a, b); }
+          if (object.ReferenceEquals(value, null)) { value = new SCLeaveMineral(); global::ProtoBuf.ProtoReader.NoteObject(value, reader); }
           // A repeated field 1 overwrites the value, so the last occurrence in the stream wins.
-          a.classId = b.ReadInt32();
+          value.classId = reader.ReadInt32();
         }
         else if(num == 2)
         {
-          if (object.ReferenceEquals(a, null)) { a = new SCLeaveMineral(); global::ProtoBuf.ProtoReader.NoteObject(a, b); }
-          a.valNum = b.ReadInt32();
+          if (object.ReferenceEquals(value, null)) { value = new SCLeaveMineral(); global::ProtoBuf.ProtoReader.NoteObject(value, reader); }
+          value.valNum = reader.ReadInt32();
         }
         else if(num == 3)
         {
-          if (object.ReferenceEquals(a, null)) { a = new SCLeaveMineral(); global::ProtoBuf.ProtoReader.NoteObject(a, b); }
-          a.objId = b.ReadInt32();
+          if (object.ReferenceEquals(value, null)) { value = new SCLeaveMineral(); global::ProtoBuf.ProtoReader.NoteObject(value, reader); }
+          value.objId = reader.ReadInt32();
         }
         else if(num == 4)
         {
-          if (object.ReferenceEquals(a, null)) { a = new SCLeaveMineral(); global::ProtoBuf.ProtoReader.NoteObject(a, b); }
-          a.propId = b.ReadInt32();
+          if (object.ReferenceEquals(value, null)) { value = new SCLeaveMineral(); global::ProtoBuf.ProtoReader.NoteObject(value, reader); }
+          value.propId = reader.ReadInt32();
         }
         else
         {
-          if (object.ReferenceEquals(a, null)) { a = new SCLeaveMineral(); global::ProtoBuf.ProtoReader.NoteObject(a, b); }
-          b.AppendExtensionData(a);
+          if (object.ReferenceEquals(value, null)) { value = new SCLeaveMineral(); global::ProtoBuf.ProtoReader.NoteObject(value, reader); }
+          reader.AppendExtensionData(value);
         }
       }
-      if (object.ReferenceEquals(a, null)) { a = new SCLeaveMineral(); global::ProtoBuf.ProtoReader.NoteObject(a, b); }
-      return a;
+      if (object.ReferenceEquals(value, null)) { value = new SCLeaveMineral(); global::ProtoBuf.ProtoReader.NoteObject(value, reader); }
+      return value;
     }
-    private static void Write(SCLeaveUnion a, global::ProtoBuf.ProtoWriter b)
+    private static void Write(SCLeaveUnion value, global::ProtoBuf.ProtoWriter writer)
     {
-      if (!object.ReferenceEquals(a.GetType(), typeof(SCLeaveUnion)))
+      if (!object.ReferenceEquals(value.GetType(), typeof(SCLeaveUnion)))
       {
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SCLeaveUnion), a.GetType());
+        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SCLeaveUnion), value.GetType());
       }
-        global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
     }
-    private static SCLeaveUnion Read(SCLeaveUnion a, global::ProtoBuf.ProtoReader b)
+    private static SCLeaveUnion Read(SCLeaveUnion value, global::ProtoBuf.ProtoReader reader)
     {
       int num;
-      while((num = b.ReadFieldHeader()) > 0)
+      while((num = reader.ReadFieldHeader()) > 0)
       {
-          if (object.ReferenceEquals(a, null)) { a = new SCLeaveUnion(); global::ProtoBuf.ProtoReader.NoteObject(a, b); }
-          b.AppendExtensionData(a);
+          if (object.ReferenceEquals(value, null)) { value = new SCLeaveUnion(); global::ProtoBuf.ProtoReader.NoteObject(value, reader); }
+          reader.AppendExtensionData(value);
       }
-      if (object.ReferenceEquals(a, null)) { a = new SCLeaveUnion(); global::ProtoBuf.ProtoReader.NoteObject(a, b); }
-      return a;
+      if (object.ReferenceEquals(value, null)) { value = new SCLeaveUnion(); global::ProtoBuf.ProtoReader.NoteObject(value, reader); }
+      return value;
     }
-    private static void Write(SCLogin a, global::ProtoBuf.ProtoWriter b)
+    private static void Write(SCLogin value, global::ProtoBuf.ProtoWriter writer)
     {
-      if (!object.ReferenceEquals(a.GetType(), typeof(SCLogin)))
+      if (!object.ReferenceEquals(value.GetType(), typeof(SCLogin)))
       {
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SCLogin), a.GetType());
+        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SCLogin), value.GetType());
       }
         // The sub-message is written even when all of its fields are defaults. It then has zero
         // length, and on reading that still produces a non-null accountInfo.
-        if(a.accountInfo != null)
+        if(value.accountInfo != null)
         {
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, b);
-          var token = global::ProtoBuf.ProtoWriter.StartSubItem(a.accountInfo, b);
-          Write(a.accountInfo, b);
-          global::ProtoBuf.ProtoWriter.EndSubItem(token, b);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
+          var token = global::ProtoBuf.ProtoWriter.StartSubItem(value.accountInfo, writer);
+          Write(value.accountInfo, writer);
+          global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
         }
-        if (a.accountKey != null && a.accountKey != "")
+        if (value.accountKey != null && value.accountKey != "")
         {
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, b);
-          global::ProtoBuf.ProtoWriter.WriteString(a.accountKey, b);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
+          global::ProtoBuf.ProtoWriter.WriteString(value.accountKey, writer);
         }
-        global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
     }
-    private static SCLogin Read(SCLogin a, global::ProtoBuf.ProtoReader b)
+    private static SCLogin Read(SCLogin value, global::ProtoBuf.ProtoReader reader)
     {
       int num;
-      while((num = b.ReadFieldHeader()) > 0)
+      while((num = reader.ReadFieldHeader()) > 0)
       {
         if(num == 1)
         {
-          if (object.ReferenceEquals(a, null)) { a = new SCLogin(); global::ProtoBuf.ProtoReader.NoteObject(a, b); }
-          var tk = global::ProtoBuf.ProtoReader.StartSubItem(b);
+          if (object.ReferenceEquals(value, null)) { value = new SCLogin(); global::ProtoBuf.ProtoReader.NoteObject(value, reader); }
+          var tk = global::ProtoBuf.ProtoReader.StartSubItem(reader);
           // The existing accountInfo is passed in, so a second field 1 in the same stream merges
           // into the first instead of replacing it.
-          var tmp = Read(a.accountInfo, b);
-          global::ProtoBuf.ProtoReader.EndSubItem(tk, b);
+          var tmp = Read(value.accountInfo, reader);
+          global::ProtoBuf.ProtoReader.EndSubItem(tk, reader);
           // Read never returns null, so this check only matters if Read is changed to return null.
-          if (tmp != null) a.accountInfo = tmp;
+          if (tmp != null) value.accountInfo = tmp;
         }
         else if(num == 2)
         {
-          if (object.ReferenceEquals(a, null)) { a = new SCLogin(); global::ProtoBuf.ProtoReader.NoteObject(a, b); }
-          var tmp = b.ReadString();
-          if (tmp != null) a.accountKey = tmp;
+          if (object.ReferenceEquals(value, null)) { value = new SCLogin(); global::ProtoBuf.ProtoReader.NoteObject(value, reader); }
+          var tmp = reader.ReadString();
+          if (tmp != null) value.accountKey = tmp;
         }
         else
         {
-          if (object.ReferenceEquals(a, null)) { a = new SCLogin(); global::ProtoBuf.ProtoReader.NoteObject(a, b); }
-          b.AppendExtensionData(a);
+          if (object.ReferenceEquals(value, null)) { value = new SCLogin(); global::ProtoBuf.ProtoReader.NoteObject(value, reader); }
+          reader.AppendExtensionData(value);
         }
       }
-      if (object.ReferenceEquals(a, null)) { a = new SCLogin(); global::ProtoBuf.ProtoReader.NoteObject(a, b); }
-      return a;
+      if (object.ReferenceEquals(value, null)) { value = new SCLogin(); global::ProtoBuf.ProtoReader.NoteObject(value, reader); }
+      return value;
     }
-    private static void Write(SCLookArenaAttackReport a, global::ProtoBuf.ProtoWriter b)
+    private static void Write(SCLookArenaAttackReport value, global::ProtoBuf.ProtoWriter writer)
     {
-      if (!object.ReferenceEquals(a.GetType(), typeof(SCLookArenaAttackReport)))
+      if (!object.ReferenceEquals(value.GetType(), typeof(SCLookArenaAttackReport)))
       {
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SCLookArenaAttackReport), a.GetType());
+        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SCLookArenaAttackReport), value.GetType());
       }
         // On the wire this is a single sub-message, not a repeated field. A second field 1 on
         // input merges into the same object.
-        if(a.playerArenReports != null)
+        if(value.playerArenReports != null)
         {
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, b);
-          var token = global::ProtoBuf.ProtoWriter.StartSubItem(a.playerArenReports, b);
-          Write(a.playerArenReports, b);
-          global::ProtoBuf.ProtoWriter.EndSubItem(token, b);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
+          var token = global::ProtoBuf.ProtoWriter.StartSubItem(value.playerArenReports, writer);
+          Write(value.playerArenReports, writer);
+          global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
         }
-        global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
     }
-    private static SCLookArenaAttackReport Read(SCLookArenaAttackReport a, global::ProtoBuf.ProtoReader b)
+    private static SCLookArenaAttackReport Read(SCLookArenaAttackReport value, global::ProtoBuf.ProtoReader reader)
     {
       int num;
-      while((num = b.ReadFieldHeader()) > 0)
+      while((num = reader.ReadFieldHeader()) > 0)
       {
         if(num == 1)
         {
-          if (object.ReferenceEquals(a, null)) { a = new SCLookArenaAttackReport(); global::ProtoBuf.ProtoReader.NoteObject(a, b); }
-          var tk = global::ProtoBuf.ProtoReader.StartSubItem(b);
-          var tmp = Read(a.playerArenReports, b);
-          global::ProtoBuf.ProtoReader.EndSubItem(tk, b);
-          if (tmp != null) a.playerArenReports = tmp;
+          if (object.ReferenceEquals(value, null)) { value = new SCLookArenaAttackReport(); global::ProtoBuf.ProtoReader.NoteObject(value, reader); }
+          var tk = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+          var tmp = Read(value.playerArenReports, reader);
+          global::ProtoBuf.ProtoReader.EndSubItem(tk, reader);
+          if (tmp != null) value.playerArenReports = tmp;
         }
         else
         {
-          if (object.ReferenceEquals(a, null)) { a = new SCLookArenaAttackReport(); global::ProtoBuf.ProtoReader.NoteObject(a, b); }
-          b.AppendExtensionData(a);
+          if (object.ReferenceEquals(value, null)) { value = new SCLookArenaAttackReport(); global::ProtoBuf.ProtoReader.NoteObject(value, reader); }
+          reader.AppendExtensionData(value);
         }
       }
-      if (object.ReferenceEquals(a, null)) { a = new SCLookArenaAttackReport(); global::ProtoBuf.ProtoReader.NoteObject(a, b); }
-      return a;
+      if (object.ReferenceEquals(value, null)) { value = new SCLookArenaAttackReport(); global::ProtoBuf.ProtoReader.NoteObject(value, reader); }
+      return value;
     }
-    private static void Write(SCMailReadState a, global::ProtoBuf.ProtoWriter b)
+    private static void Write(SCMailReadState value, global::ProtoBuf.ProtoWriter writer)
     {
-      if (!object.ReferenceEquals(a.GetType(), typeof(SCMailReadState)))
+      if (!object.ReferenceEquals(value.GetType(), typeof(SCMailReadState)))
       {
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SCMailReadState), a.GetType());
+        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SCMailReadState), value.GetType());
       }
-        global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
     }
-    private static SCMailReadState Read(SCMailReadState a, global::ProtoBuf.ProtoReader b)
+    private static SCMailReadState Read(SCMailReadState value, global::ProtoBuf.ProtoReader reader)
     {
       int num;
-      while((num = b.ReadFieldHeader()) > 0)
+      while((num = reader.ReadFieldHeader()) > 0)
       {
-          if (object.ReferenceEquals(a, null)) { a = new SCMailReadState(); global::ProtoBuf.ProtoReader.NoteObject(a, b); }
-          b.AppendExtensionData(a);
+          if (object.ReferenceEquals(value, null)) { value = new SCMailReadState(); global::ProtoBuf.ProtoReader.NoteObject(value, reader); }
+          reader.AppendExtensionData(value);
       }
-      if (object.ReferenceEquals(a, null)) { a = new SCMailReadState(); global::ProtoBuf.ProtoReader.NoteObject(a, b); }
-      return a;
+      if (object.ReferenceEquals(value, null)) { value = new SCMailReadState(); global::ProtoBuf.ProtoReader.NoteObject(value, reader); }
+      return value;
     }
-    private static void Write(SCModifyUnion a, global::ProtoBuf.ProtoWriter b)
+    private static void Write(SCModifyUnion value, global::ProtoBuf.ProtoWriter writer)
     {
-      if (!object.ReferenceEquals(a.GetType(), typeof(SCModifyUnion)))
+      if (!object.ReferenceEquals(value.GetType(), typeof(SCModifyUnion)))
       {
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SCModifyUnion), a.GetType());
+        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SCModifyUnion), value.GetType());
       }
         // Field 1 carries the whole union object. A null union is omitted, and on reading that
         // keeps any union the instance already had.
-        if(a.union != null)
+        if(value.union != null)
         {
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, b);
-          var token = global::ProtoBuf.ProtoWriter.StartSubItem(a.union, b);
-          Write(a.union, b);
-          global::ProtoBuf.ProtoWriter.EndSubItem(token, b);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
+          var token = global::ProtoBuf.ProtoWriter.StartSubItem(value.union, writer);
+          Write(value.union, writer);
+          global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
         }
-        global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
     }
-    private static SCModifyUnion Read(SCModifyUnion a, global::ProtoBuf.ProtoReader b)
+    private static SCModifyUnion Read(SCModifyUnion value, global::ProtoBuf.ProtoReader reader)
     {
       int num;
-      while((num = b.ReadFieldHeader()) > 0)
+      while((num = reader.ReadFieldHeader()) > 0)
       {
         if(num == 1)
         {
-          if (object.ReferenceEquals(a, null)) { a = new SCModifyUnion(); global::ProtoBuf.ProtoReader.NoteObject(a, b); }
-          var tk = global::ProtoBuf.ProtoReader.StartSubItem(b);
+          if (object.ReferenceEquals(value, null)) { value = new SCModifyUnion(); global::ProtoBuf.ProtoReader.NoteObject(value, reader); }
+          var tk = global::ProtoBuf.ProtoReader.StartSubItem(reader);
           // Merging into the existing union means a partial update from the stream changes only
           // the fields it contains.
-          var tmp = Read(a.union, b);
-          global::ProtoBuf.ProtoReader.EndSubItem(tk, b);
-          if (tmp != null) a.union = tmp;
+          var tmp = Read(value.union, reader);
+          global::ProtoBuf.ProtoReader.EndSubItem(tk, reader);
+          if (tmp != null) value.union = tmp;
         }
         else
         {
-          if (object.ReferenceEquals(a, null)) { a = new SCModifyUnion(); global::ProtoBuf.ProtoReader.NoteObject(a, b); }
-          b.AppendExtensionData(a);
+          if (object.ReferenceEquals(value, null)) { value = new SCModifyUnion(); global::ProtoBuf.ProtoReader.NoteObject(value, reader); }
+          reader.AppendExtensionData(value);
         }
       }
-      if (object.ReferenceEquals(a, null)) { a = new SCModifyUnion(); global::ProtoBuf.ProtoReader.NoteObject(a, b); }
-      return a;
+      if (object.ReferenceEquals(value, null)) { value = new SCModifyUnion(); global::ProtoBuf.ProtoReader.NoteObject(value, reader); }
+      return value;
     }
-    private static void Write(SCModifyUnionNotice a, global::ProtoBuf.ProtoWriter b)
+    private static void Write(SCModifyUnionNotice value, global::ProtoBuf.ProtoWriter writer)
     {
-      if (!object.ReferenceEquals(a.GetType(), typeof(SCModifyUnionNotice)))
+      if (!object.ReferenceEquals(value.GetType(), typeof(SCModifyUnionNotice)))
       {
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SCModifyUnionNotice), a.GetType());
+        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SCModifyUnionNotice), value.GetType());
       }
-        global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
     }
-    private static SCModifyUnionNotice Read(SCModifyUnionNotice a, global::ProtoBuf.ProtoReader b)
-    {
-      int num;
-      while((num = b.ReadFieldHeader()) > 0)
-      {
-          if (object.ReferenceEquals(a, null)) { a = new SCModifyUnionNotice(); global::ProtoBuf.ProtoReader.NoteObject(a, b); }
-          b.AppendExtensionData(a);
-      }
-      if (object.ReferenceEquals(a, null)) { a = new SCModifyUnionNotice(); global::ProtoBuf.ProtoReader.NoteObject(a, b); }
-      return a;
-    }
-    private static void Write(SCQuickLogin a, global::ProtoBuf.ProtoWriter b)
-    {
-      if (!object.ReferenceEquals(a.GetType(), typeof(SCQuickLogin)))
-      {
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SCQuickLogin), a.GetType());
-      }
-        global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
-    }
-    private static SCQuickLogin Read(SCQuickLogin a, global::ProtoBuf.ProtoReader b)
+    private static SCModifyUnionNotice Read(SCModifyUnionNotice value, global::ProtoBuf.ProtoReader reader)
     {
       int num;
-      while((num = b.ReadFieldHeader()) > 0)
+      while((num = reader.ReadFieldHeader()) > 0)
       {
-          if (object.ReferenceEquals(a, null)) { a = new SCQuickLogin(); global::ProtoBuf.ProtoReader.NoteObject(a, b); }
-          b.AppendExtensionData(a);
+          if (object.ReferenceEquals(value, null)) { value = new SCModifyUnionNotice(); global::ProtoBuf.ProtoReader.NoteObject(value, reader); }
+          reader.AppendExtensionData(value);
       }
-      if (object.ReferenceEquals(a, null)) { a = new SCQuickLogin(); global::ProtoBuf.ProtoReader.NoteObject(a, b); }
-      return a;
+      if (object.ReferenceEquals(value, null)) { value = new SCModifyUnionNotice(); global::ProtoBuf.ProtoReader.NoteObject(value, reader); }
+      return value;
     }
-    private static void Write(SCRandomName a, global::ProtoBuf.ProtoWriter b)
+    private static void Write(SCQuickLogin value, global::ProtoBuf.ProtoWriter writer)
     {
-      if (!object.ReferenceEquals(a.GetType(), typeof(SCRandomName)))
+      if (!object.ReferenceEquals(value.GetType(), typeof(SCQuickLogin)))
       {
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SCRandomName), a.GetType());
+        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SCQuickLogin), value.GetType());
       }
-        if (a.randomName != null && a.randomName != "")
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
+    }
+    private static SCQuickLogin Read(SCQuickLogin value, global::ProtoBuf.ProtoReader reader)
+    {
+      int num;
+      while((num = reader.ReadFieldHeader()) > 0)
+      {
+          if (object.ReferenceEquals(value, null)) { value = new SCQuickLogin(); global::ProtoBuf.ProtoReader.NoteObject(value, reader); }
+          reader.AppendExtensionData(value);
+      }
+      if (object.ReferenceEquals(value, null)) { value = new SCQuickLogin(); global::ProtoBuf.ProtoReader.NoteObject(value, reader); }
+      return value;
+    }
+    private static void Write(SCRandomName value, global::ProtoBuf.ProtoWriter writer)
+    {
+      if (!object.ReferenceEquals(value.GetType(), typeof(SCRandomName)))
+      {
+        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SCRandomName), value.GetType());
+      }
+        if (value.randomName != null && value.randomName != "")
         {
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, b);
-          global::ProtoBuf.ProtoWriter.WriteString(a.randomName, b);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
+          global::ProtoBuf.ProtoWriter.WriteString(value.randomName, writer);
         }
-        global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
     }
-    private static SCRandomName Read(SCRandomName a, global::ProtoBuf.ProtoReader b)
+    private static SCRandomName Read(SCRandomName value, global::ProtoBuf.ProtoReader reader)
     {
       int num;
-      while((num = b.ReadFieldHeader()) > 0)
+      while((num = reader.ReadFieldHeader()) > 0)
       {
         if(num == 1)
         {
-          if (object.ReferenceEquals(a, null)) { a = new SCRandomName(); global::ProtoBuf.ProtoReader.NoteObject(a, b); }
-          var tmp = b.ReadString();
-          if (tmp != null) a.randomName = tmp;
+          if (object.ReferenceEquals(value, null)) { value = new SCRandomName(); global::ProtoBuf.ProtoReader.NoteObject(value, reader); }
+          var tmp = reader.ReadString();
+          if (tmp != null) value.randomName = tmp;
         }
         else
         {
-          if (object.ReferenceEquals(a, null)) { a = new SCRandomName(); global::ProtoBuf.ProtoReader.NoteObject(a, b); }
-          b.AppendExtensionData(a);
+          if (object.ReferenceEquals(value, null)) { value = new SCRandomName(); global::ProtoBuf.ProtoReader.NoteObject(value, reader); }
+          reader.AppendExtensionData(value);
         }
       }
-      if (object.ReferenceEquals(a, null)) { a = new SCRandomName(); global::ProtoBuf.ProtoReader.NoteObject(a, b); }
-      return a;
+      if (object.ReferenceEquals(value, null)) { value = new SCRandomName(); global::ProtoBuf.ProtoReader.NoteObject(value, reader); }
+      return value;
     }
-    private static void Write(SCRecallHero a, global::ProtoBuf.ProtoWriter b)
+    private static void Write(SCRecallHero value, global::ProtoBuf.ProtoWriter writer)
     {
-      if (!object.ReferenceEquals(a.GetType(), typeof(SCRecallHero)))
+      if (!object.ReferenceEquals(value.GetType(), typeof(SCRecallHero)))
       {
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SCRecallHero), a.GetType());
+        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SCRecallHero), value.GetType());
       }
         // Both counters are omitted at zero. A reader therefore cannot tell a sent 0 from a
         // missing field, and reuse of an instance keeps the older value.
-        if(a.useAcq != 0)
+        if(value.useAcq != 0)
         {
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
-          global::ProtoBuf.ProtoWriter.WriteInt32(a.useAcq, b);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+          global::ProtoBuf.ProtoWriter.WriteInt32(value.useAcq, writer);
         }
-        if(a.campAcq != 0)
+        if(value.campAcq != 0)
         {
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
-          global::ProtoBuf.ProtoWriter.WriteInt32(a.campAcq, b);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
+          global::ProtoBuf.ProtoWriter.WriteInt32(value.campAcq, writer);
         }
-        global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
     }
-    private static SCRecallHero Read(SCRecallHero a, global::ProtoBuf.ProtoReader b)
+    private static SCRecallHero Read(SCRecallHero value, global::ProtoBuf.ProtoReader reader)
     {
       int num;
-      while((num = b.ReadFieldHeader()) > 0)
+      while((num = reader.ReadFieldHeader()) > 0)
       {
         if(num == 1)
         {
-          if (object.ReferenceEquals(a, null)) { a = new SCRecallHero(); global::ProtoBuf.ProtoReader.NoteObject(a, b); }
-          a.useAcq = b.ReadInt32();
+          if (object.ReferenceEquals(value, null)) { value = new SCRecallHero(); global::ProtoBuf.ProtoReader.NoteObject(value, reader); }
+          value.useAcq = reader.ReadInt32();
         }
         else if(num == 2)
         {
-          if (object.ReferenceEquals(a, null)) { a = new SCRecallHero(); global::ProtoBuf.ProtoReader.NoteObject(a, b); }
-          a.campAcq = b.ReadInt32();
+          if (object.ReferenceEquals(value, null)) { value = new SCRecallHero(); global::ProtoBuf.ProtoReader.NoteObject(value, reader); }
+          value.campAcq = reader.ReadInt32();
         }
         else
         {
-          if (object.ReferenceEquals(a, null)) { a = new SCRecallHero(); global::ProtoBuf.ProtoReader.NoteObject(a, b); }
-          b.AppendExtensionData(a);
+          if (object.ReferenceEquals(value, null)) { value = new SCRecallHero(); global::ProtoBuf.ProtoReader.NoteObject(value, reader); }
+          reader.AppendExtensionData(value);
         }
       }
-      if (object.ReferenceEquals(a, null)) { a = new SCRecallHero(); global::ProtoBuf.ProtoReader.NoteObject(a, b); }
-      return a;
+      if (object.ReferenceEquals(value, null)) { value = new SCRecallHero(); global::ProtoBuf.ProtoReader.NoteObject(value, reader); }
+      return value;
     }
-    private static void Write(SCReCharge a, global::ProtoBuf.ProtoWriter b)
+    private static void Write(SCReCharge value, global::ProtoBuf.ProtoWriter writer)
     {
-      if (!object.ReferenceEquals(a.GetType(), typeof(SCReCharge)))
+      if (!object.ReferenceEquals(value.GetType(), typeof(SCReCharge)))
       {
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SCReCharge), a.GetType());
+        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SCReCharge), value.GetType());
       }
         // The log sub-message and the JSON string are independent. Either one, both or neither may
         // appear, in any order on input.
-        if(a.platformRechargeLog != null)
+        if(value.platformRechargeLog != null)
         {
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, b);
-          var token = global::ProtoBuf.ProtoWriter.StartSubItem(a.platformRechargeLog, b);
-          Write(a.platformRechargeLog, b);
-          global::ProtoBuf.ProtoWriter.EndSubItem(token, b);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
+          var token = global::ProtoBuf.ProtoWriter.StartSubItem(value.platformRechargeLog, writer);
+          Write(value.platformRechargeLog, writer);
+          global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
         }
         // The JSON text is carried as an opaque protobuf string. Nothing here parses or validates
         // it.
-        if (a.rechargeJson != null && a.rechargeJson != "")
+        if (value.rechargeJson != null && value.rechargeJson != "")
         {
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, b);
-          global::ProtoBuf.ProtoWriter.WriteString(a.rechargeJson, b);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
+          global::ProtoBuf.ProtoWriter.WriteString(value.rechargeJson, writer);
         }
-        global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
     }
-    private static SCReCharge Read(SCReCharge a, global::ProtoBuf.ProtoReader b)
+    private static SCReCharge Read(SCReCharge value, global::ProtoBuf.ProtoReader reader)
     {
       int num;
-      while((num = b.ReadFieldHeader()) > 0)
+      while((num = reader.ReadFieldHeader()) > 0)
       {
         if(num == 1)
         {
-          if (object.ReferenceEquals(a, null)) { a = new SCReCharge(); global::ProtoBuf.ProtoReader.NoteObject(a, b); }
-          var tk = global::ProtoBuf.ProtoReader.StartSubItem(b);
-          var tmp = Read(a.platformRechargeLog, b);
-          global::ProtoBuf.ProtoReader.EndSubItem(tk, b);
-          if (tmp != null) a.platformRechargeLog = tmp;
+          if (object.ReferenceEquals(value, null)) { value = new SCReCharge(); global::ProtoBuf.ProtoReader.NoteObject(value, reader); }
+          var tk = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+          var tmp = Read(value.platformRechargeLog, reader);
+          global::ProtoBuf.ProtoReader.EndSubItem(tk, reader);
+          if (tmp != null) value.platformRechargeLog = tmp;
         }
         else if(num == 2)
         {
-          if (object.ReferenceEquals(a, null)) { a = new SCReCharge(); global::ProtoBuf.ProtoReader.NoteObject(a, b); }
-          var tmp = b.ReadString();
-          if (tmp != null) a.rechargeJson = tmp;
+          if (object.ReferenceEquals(value, null)) { value = new SCReCharge(); global::ProtoBuf.ProtoReader.NoteObject(value, reader); }
+          var tmp = reader.ReadString();
+          if (tmp != null) value.rechargeJson = tmp;
         }
         else
         {
-          if (object.ReferenceEquals(a, null)) { a = new SCReCharge(); global::ProtoBuf.ProtoReader.NoteObject(a, b); }
-          b.AppendExtensionData(a);
+          if (object.ReferenceEquals(value, null)) { value = new SCReCharge(); global::ProtoBuf.ProtoReader.NoteObject(value, reader); }
+          reader.AppendExtensionData(value);
         }
       }
-      if (object.ReferenceEquals(a, null)) { a = new SCReCharge(); global::ProtoBuf.ProtoReader.NoteObject(a, b); }
-      return a;
+      if (object.ReferenceEquals(value, null)) { value = new SCReCharge(); global::ProtoBuf.ProtoReader.NoteObject(value, reader); }
+      return value;
     }
-    private static void Write(SCReChargeTest a, global::ProtoBuf.ProtoWriter b)
+    private static void Write(SCReChargeTest value, global::ProtoBuf.ProtoWriter writer)
     {
-      if (!object.ReferenceEquals(a.GetType(), typeof(SCReChargeTest)))
+      if (!object.ReferenceEquals(value.GetType(), typeof(SCReChargeTest)))
       {
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SCReChargeTest), a.GetType());
+        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SCReChargeTest), value.GetType());
       }
         // Fields 1 to 3 are each single nested messages. Each one is written only when non-null
         // and is read by merging into the current value.
-        if(a.player != null)
+        if(value.player != null)
         {
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, b);
-          var token = global::ProtoBuf.ProtoWriter.StartSubItem(a.player, b);
-          Write(a.player, b);
-          global::ProtoBuf.ProtoWriter.EndSubItem(token, b);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
+          var token = global::ProtoBuf.ProtoWriter.StartSubItem(value.player, writer);
+          Write(value.player, writer);
+          global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
         }
-        if(a.playerEconomy != null)
+        if(value.playerEconomy != null)
         {
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, b);
-          var token = global::ProtoBuf.ProtoWriter.StartSubItem(a.playerEconomy, b);
-          Write(a.playerEconomy, b);
-          global::ProtoBuf.ProtoWriter.EndSubItem(token, b);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
+          var token = global::ProtoBuf.ProtoWriter.StartSubItem(value.playerEconomy, writer);
+          Write(value.playerEconomy, writer);
+          global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
         }
-        if(a.extProp != null)
+        if(value.extProp != null)
         {
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, b);
-          var token = global::ProtoBuf.ProtoWriter.StartSubItem(a.extProp, b);
-          Write(a.extProp, b);
-          global::ProtoBuf.ProtoWriter.EndSubItem(token, b);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
+          var token = global::ProtoBuf.ProtoWriter.StartSubItem(value.extProp, writer);
+          Write(value.extProp, writer);
+          global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
         }
-        global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
     }
-    private static SCReChargeTest Read(SCReChargeTest a, global::ProtoBuf.ProtoReader b)
+    private static SCReChargeTest Read(SCReChargeTest value, global::ProtoBuf.ProtoReader reader)
     {
       int num;
-      while((num = b.ReadFieldHeader()) > 0)
+      while((num = reader.ReadFieldHeader()) > 0)
       {
         if(num == 1)
         {
-          if (object.ReferenceEquals(a, null)) { a = new SCReChargeTest(); global::ProtoBuf.ProtoReader.NoteObject(a, b); }
-          var tk = global::ProtoBuf.ProtoReader.StartSubItem(b);
-          // Passing a.player means repeated field 1 entries accumulate into one object. A new
-          // object is created only when a.player is null.
-          var tmp = Read(a.player, b);
-          global::ProtoBuf.ProtoReader.EndSubItem(tk, b);
-          if (tmp != null) a.player = tmp;
+          if (object.ReferenceEquals(value, null)) { value = new SCReChargeTest(); global::ProtoBuf.ProtoReader.NoteObject(value, reader); }
+          var tk = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+          // Passing value.player means repeated field 1 entries accumulate into one object. A new
+          // object is created only when value.player is null.
+          var tmp = Read(value.player, reader);
+          global::ProtoBuf.ProtoReader.EndSubItem(tk, reader);
+          if (tmp != null) value.player = tmp;
         }
         else if(num == 2)
         {
-          if (object.ReferenceEquals(a, null)) { a = new SCReChargeTest(); global::ProtoBuf.ProtoReader.NoteObject(a, b); }
-          var tk = global::ProtoBuf.ProtoReader.StartSubItem(b);
-          var tmp = Read(a.playerEconomy, b);
-          global::ProtoBuf.ProtoReader.EndSubItem(tk, b);
-          if (tmp != null) a.playerEconomy = tmp;
+          if (object.ReferenceEquals(value, null)) { value = new SCReChargeTest(); global::ProtoBuf.ProtoReader.NoteObject(value, reader); }
+          var tk = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+          var tmp = Read(value.playerEconomy, reader);
+          global::ProtoBuf.ProtoReader.EndSubItem(tk, reader);
+          if (tmp != null) value.playerEconomy = tmp;
         }
         else if(num == 3)
         {
-          if (object.ReferenceEquals(a, null)) { a = new SCReChargeTest(); global::ProtoBuf.ProtoReader.NoteObject(a, b); }
-          var tk = global::ProtoBuf.ProtoReader.StartSubItem(b);
-          var tmp = Read(a.extProp, b);
-          global::ProtoBuf.ProtoReader.EndSubItem(tk, b);
-          if (tmp != null) a.extProp = tmp;
+          if (object.ReferenceEquals(value, null)) { value = new SCReChargeTest(); global::ProtoBuf.ProtoReader.NoteObject(value, reader); }
+          var tk = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+          var tmp = Read(value.extProp, reader);
+          global::ProtoBuf.ProtoReader.EndSubItem(tk, reader);
+          if (tmp != null) value.extProp = tmp;
         }
         else
         {
-          if (object.ReferenceEquals(a, null)) { a = new SCReChargeTest(); global::ProtoBuf.ProtoReader.NoteObject(a, b); }
-          b.AppendExtensionData(a);
+          if (object.ReferenceEquals(value, null)) { value = new SCReChargeTest(); global::ProtoBuf.ProtoReader.NoteObject(value, reader); }
+          reader.AppendExtensionData(value);
         }
       }
-      if (object.ReferenceEquals(a, null)) { a = new SCReChargeTest(); global::ProtoBuf.ProtoReader.NoteObject(a, b); }
-      return a;
+      if (object.ReferenceEquals(value, null)) { value = new SCReChargeTest(); global::ProtoBuf.ProtoReader.NoteObject(value, reader); }
+      return value;
     }
   }
 }
