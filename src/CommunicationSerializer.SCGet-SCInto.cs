@@ -13,16 +13,16 @@ namespace Com.Cyvenex.H1.Communication
     {
 
         private static
-        void Write(SCGetWuLinInfo r, ProtoBuf.ProtoWriter w)
+        void Write(SCGetWuLinInfo v, ProtoBuf.ProtoWriter w)
         {
             // The type check is exact rather than "is", so a subclass instance throws instead of
             // being written with only the base fields and silently losing its own members.
-            if(r.GetType() != typeof(SCGetWuLinInfo)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SCGetWuLinInfo), r.GetType());
+            if(v.GetType() != typeof(SCGetWuLinInfo)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SCGetWuLinInfo), v.GetType());
             // A null baseInfo writes nothing for field 1, so the reader keeps whatever baseInfo
             // the target instance already has, or leaves it unset on a fresh one.
-            if(r.baseInfo != null)
+            if(v.baseInfo != null)
             {
-                WuLinCurInfo baseInfo = r.baseInfo;
+                WuLinCurInfo baseInfo = v.baseInfo;
                 // WireType.String is the length-delimited wire type, which Protocol Buffers uses
                 // for nested messages as well as text. The field numbers 1 to 10 in this method
                 // are the wire contract with the peer, so renumbering any of them breaks decoding
@@ -38,8 +38,8 @@ namespace Com.Cyvenex.H1.Communication
             // Repeated fields get one header and one sub-message per element, not a packed block.
             // A null list and an empty list both write nothing, so the reader cannot tell them
             // apart.
-            if(r.heriList != null) {
-                List<WuLinHeroStr> list = r.heriList;
+            if(v.heriList != null) {
+                List<WuLinHeroStr> list = v.heriList;
                 foreach(WuLinHeroStr item in list)
                 {
                     ProtoWriter.WriteFieldHeader(2, WireType.String, w);
@@ -48,8 +48,8 @@ namespace Com.Cyvenex.H1.Communication
                     ProtoWriter.EndSubItem(token, w);
                 }
             }
-            if(r.groupInfo != null) {
-                List<WuLinGroupInfo> list = r.groupInfo;
+            if(v.groupInfo != null) {
+                List<WuLinGroupInfo> list = v.groupInfo;
                 foreach(WuLinGroupInfo item in list)
                 {
                     ProtoWriter.WriteFieldHeader(3, WireType.String, w);
@@ -58,8 +58,8 @@ namespace Com.Cyvenex.H1.Communication
                     ProtoWriter.EndSubItem(token, w);
                 }
             }
-            if(r.myBattle != null) {
-                List<WuLinBattleInfo> list = r.myBattle;
+            if(v.myBattle != null) {
+                List<WuLinBattleInfo> list = v.myBattle;
                 foreach(WuLinBattleInfo item in list)
                 {
                     ProtoWriter.WriteFieldHeader(4, WireType.String, w);
@@ -70,8 +70,8 @@ namespace Com.Cyvenex.H1.Communication
             }
             // Fields 5 to 10 share the WuLinBattleInfo element type and differ only in field
             // number, so the field number alone decides which list an entry lands in.
-            if(r.battle32 != null) {
-                List<WuLinBattleInfo> list = r.battle32;
+            if(v.battle32 != null) {
+                List<WuLinBattleInfo> list = v.battle32;
                 foreach(WuLinBattleInfo item in list)
                 {
                     ProtoWriter.WriteFieldHeader(5, WireType.String, w);
@@ -80,8 +80,8 @@ namespace Com.Cyvenex.H1.Communication
                     ProtoWriter.EndSubItem(token, w);
                 }
             }
-            if(r.battle16 != null) {
-                List<WuLinBattleInfo> list = r.battle16;
+            if(v.battle16 != null) {
+                List<WuLinBattleInfo> list = v.battle16;
                 foreach(WuLinBattleInfo item in list)
                 {
                     ProtoWriter.WriteFieldHeader(6, WireType.String, w);
@@ -90,8 +90,8 @@ namespace Com.Cyvenex.H1.Communication
                     ProtoWriter.EndSubItem(token, w);
                 }
             }
-            if(r.battle8 != null) {
-                List<WuLinBattleInfo> list = r.battle8;
+            if(v.battle8 != null) {
+                List<WuLinBattleInfo> list = v.battle8;
                 foreach(WuLinBattleInfo item in list)
                 {
                     ProtoWriter.WriteFieldHeader(7, WireType.String, w);
@@ -100,8 +100,8 @@ namespace Com.Cyvenex.H1.Communication
                     ProtoWriter.EndSubItem(token, w);
                 }
             }
-            if(r.battle4 != null) {
-                List<WuLinBattleInfo> list = r.battle4;
+            if(v.battle4 != null) {
+                List<WuLinBattleInfo> list = v.battle4;
                 foreach(WuLinBattleInfo item in list)
                 {
                     ProtoWriter.WriteFieldHeader(8, WireType.String, w);
@@ -110,8 +110,8 @@ namespace Com.Cyvenex.H1.Communication
                     ProtoWriter.EndSubItem(token, w);
                 }
             }
-            if(r.battle3 != null) {
-                List<WuLinBattleInfo> list = r.battle3;
+            if(v.battle3 != null) {
+                List<WuLinBattleInfo> list = v.battle3;
                 foreach(WuLinBattleInfo item in list)
                 {
                     ProtoWriter.WriteFieldHeader(9, WireType.String, w);
@@ -120,8 +120,8 @@ namespace Com.Cyvenex.H1.Communication
                     ProtoWriter.EndSubItem(token, w);
                 }
             }
-            if(r.battle2 != null) {
-                List<WuLinBattleInfo> list = r.battle2;
+            if(v.battle2 != null) {
+                List<WuLinBattleInfo> list = v.battle2;
                 foreach(WuLinBattleInfo item in list)
                 {
                     ProtoWriter.WriteFieldHeader(10, WireType.String, w);
@@ -133,7 +133,7 @@ namespace Com.Cyvenex.H1.Communication
             // Unknown fields captured when this object was read are written back after the known
             // fields. This lets a message pass through this code without losing data added by a
             // newer peer.
-            ProtoWriter.AppendExtensionData(r, w);
+            ProtoWriter.AppendExtensionData(v, w);
         }
         
         private static
@@ -325,11 +325,11 @@ namespace Com.Cyvenex.H1.Communication
         }
         
         private static
-        void Write(SCGoodsCompound r, ProtoBuf.ProtoWriter w)
+        void Write(SCGoodsCompound v, ProtoBuf.ProtoWriter w)
         {
-            if(r.GetType() != typeof(SCGoodsCompound)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SCGoodsCompound), r.GetType());
+            if(v.GetType() != typeof(SCGoodsCompound)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SCGoodsCompound), v.GetType());
             {
-                int flag = r.flag;
+                int flag = v.flag;
                 // Zero is treated as the default and is omitted. On read, an absent field leaves
                 // flag at the instance's existing value, so zero round-trips only when that value
                 // starts at zero.
@@ -341,7 +341,7 @@ namespace Com.Cyvenex.H1.Communication
                     ProtoWriter.WriteInt32(flag, w);
                 }
             }
-            ProtoWriter.AppendExtensionData(r, w);
+            ProtoWriter.AppendExtensionData(v, w);
         }
         
         private static
@@ -376,10 +376,10 @@ namespace Com.Cyvenex.H1.Communication
         /// extension data it carries.
         /// </summary>
         private static
-        void Write(SCGuessConfirm r, ProtoBuf.ProtoWriter w)
+        void Write(SCGuessConfirm v, ProtoBuf.ProtoWriter w)
         {
-            if(r.GetType() != typeof(SCGuessConfirm)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SCGuessConfirm), r.GetType());
-            ProtoWriter.AppendExtensionData(r, w);
+            if(v.GetType() != typeof(SCGuessConfirm)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SCGuessConfirm), v.GetType());
+            ProtoWriter.AppendExtensionData(v, w);
         }
         
         /// <summary>
@@ -411,10 +411,10 @@ namespace Com.Cyvenex.H1.Communication
         /// extension data.
         /// </summary>
         private static
-        void Write(SCInitArena r, ProtoBuf.ProtoWriter w)
+        void Write(SCInitArena v, ProtoBuf.ProtoWriter w)
         {
-            if(r.GetType() != typeof(SCInitArena)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SCInitArena), r.GetType());
-            ProtoWriter.AppendExtensionData(r, w);
+            if(v.GetType() != typeof(SCInitArena)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SCInitArena), v.GetType());
+            ProtoWriter.AppendExtensionData(v, w);
         }
         
         private static
@@ -438,19 +438,19 @@ namespace Com.Cyvenex.H1.Communication
         }
         
         private static
-        void Write(SCInitExpeditionCopy r, ProtoBuf.ProtoWriter w)
+        void Write(SCInitExpeditionCopy v, ProtoBuf.ProtoWriter w)
         {
-            if(r.GetType() != typeof(SCInitExpeditionCopy)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SCInitExpeditionCopy), r.GetType());
+            if(v.GetType() != typeof(SCInitExpeditionCopy)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SCInitExpeditionCopy), v.GetType());
             // A null info writes no field 1, and the reader then leaves info untouched.
-            if(r.info != null)
+            if(v.info != null)
             {
-                ExpeditionPlayerCopy info = r.info;
+                ExpeditionPlayerCopy info = v.info;
                 ProtoWriter.WriteFieldHeader(1, WireType.String, w);
                 SubItemToken token = ProtoWriter.StartSubItem(info, w);
                 Write(info, w);
                 ProtoWriter.EndSubItem(token, w);
             }
-            ProtoWriter.AppendExtensionData(r, w);
+            ProtoWriter.AppendExtensionData(v, w);
         }
         
         private static
@@ -485,13 +485,13 @@ namespace Com.Cyvenex.H1.Communication
         }
         
         private static
-        void Write(SCInitPlayerExtends r, ProtoBuf.ProtoWriter w)
+        void Write(SCInitPlayerExtends v, ProtoBuf.ProtoWriter w)
         {
-            if(r.GetType() != typeof(SCInitPlayerExtends)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SCInitPlayerExtends), r.GetType());
+            if(v.GetType() != typeof(SCInitPlayerExtends)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SCInitPlayerExtends), v.GetType());
             // The two lists are written as separate repeated fields, with all of field 1 before
             // field 2. The reader, however, accepts them interleaved in any order.
-            if(r.playerExtendsProps != null) {
-                List<InstPlayerExtendsProp> list = r.playerExtendsProps;
+            if(v.playerExtendsProps != null) {
+                List<InstPlayerExtendsProp> list = v.playerExtendsProps;
                 foreach(InstPlayerExtendsProp item in list)
                 {
                     ProtoWriter.WriteFieldHeader(1, WireType.String, w);
@@ -500,8 +500,8 @@ namespace Com.Cyvenex.H1.Communication
                     ProtoWriter.EndSubItem(token, w);
                 }
             }
-            if(r.needResetCopys != null) {
-                List<InstPlayerCopy> list = r.needResetCopys;
+            if(v.needResetCopys != null) {
+                List<InstPlayerCopy> list = v.needResetCopys;
                 foreach(InstPlayerCopy item in list)
                 {
                     ProtoWriter.WriteFieldHeader(2, WireType.String, w);
@@ -510,7 +510,7 @@ namespace Com.Cyvenex.H1.Communication
                     ProtoWriter.EndSubItem(token, w);
                 }
             }
-            ProtoWriter.AppendExtensionData(r, w);
+            ProtoWriter.AppendExtensionData(v, w);
         }
         
         private static
@@ -566,11 +566,11 @@ namespace Com.Cyvenex.H1.Communication
         }
         
         private static
-        void Write(SCIntoArena r, ProtoBuf.ProtoWriter w)
+        void Write(SCIntoArena v, ProtoBuf.ProtoWriter w)
         {
-            if(r.GetType() != typeof(SCIntoArena)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SCIntoArena), r.GetType());
+            if(v.GetType() != typeof(SCIntoArena)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SCIntoArena), v.GetType());
             {
-                int totalAttackNum = r.totalAttackNum;
+                int totalAttackNum = v.totalAttackNum;
                 // totalAttackNum, haveAttackNum and rankNum are each omitted when zero, so a
                 // reader can only ever see zero as "absent".
                 if (totalAttackNum != 0)
@@ -580,7 +580,7 @@ namespace Com.Cyvenex.H1.Communication
                 }
             }
             {
-                int haveAttackNum = r.haveAttackNum;
+                int haveAttackNum = v.haveAttackNum;
                 if (haveAttackNum != 0)
                 {
                     ProtoWriter.WriteFieldHeader(2, WireType.Variant, w);
@@ -588,7 +588,7 @@ namespace Com.Cyvenex.H1.Communication
                 }
             }
             {
-                long spareTime = r.spareTime;
+                long spareTime = v.spareTime;
                 // spareTime is written as a plain int64 varint, not zig-zag. Small positive values
                 // stay short, but any negative value takes 10 bytes.
                 if (spareTime != 0L)
@@ -598,7 +598,7 @@ namespace Com.Cyvenex.H1.Communication
                 }
             }
             {
-                int rankNum = r.rankNum;
+                int rankNum = v.rankNum;
                 if (rankNum != 0)
                 {
                     ProtoWriter.WriteFieldHeader(4, WireType.Variant, w);
@@ -607,8 +607,8 @@ namespace Com.Cyvenex.H1.Communication
             }
             // Both arena lists follow the same one-header-per-element rule as the other repeated
             // fields, under field numbers 5 and 6.
-            if(r.playerInfos != null) {
-                List<PlayerInfoItem> list = r.playerInfos;
+            if(v.playerInfos != null) {
+                List<PlayerInfoItem> list = v.playerInfos;
                 foreach(PlayerInfoItem item in list)
                 {
                     ProtoWriter.WriteFieldHeader(5, WireType.String, w);
@@ -617,8 +617,8 @@ namespace Com.Cyvenex.H1.Communication
                     ProtoWriter.EndSubItem(token, w);
                 }
             }
-            if(r.playerArenaTeams != null) {
-                List<InstPlayerArenaTeam> list = r.playerArenaTeams;
+            if(v.playerArenaTeams != null) {
+                List<InstPlayerArenaTeam> list = v.playerArenaTeams;
                 foreach(InstPlayerArenaTeam item in list)
                 {
                     ProtoWriter.WriteFieldHeader(6, WireType.String, w);
@@ -627,7 +627,7 @@ namespace Com.Cyvenex.H1.Communication
                     ProtoWriter.EndSubItem(token, w);
                 }
             }
-            ProtoWriter.AppendExtensionData(r, w);
+            ProtoWriter.AppendExtensionData(v, w);
         }
         
         private static
