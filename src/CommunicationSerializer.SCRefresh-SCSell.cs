@@ -84,9 +84,9 @@ namespace Com.Cyvenex.H1.Communication
                             // tracking consistent for reference handling.
                             if (value == null)
                             {
-                                SCRefreshData obj = new SCRefreshData();
-                                ProtoBuf.ProtoReader.NoteObject(obj, reader);
-                                value = obj;
+                                SCRefreshData created = new SCRefreshData();
+                                ProtoBuf.ProtoReader.NoteObject(created, reader);
+                                value = created;
                             }
                             InstPlayer playerBaseInfo;
                             // The existing child is passed in so that data is merged into it
@@ -96,14 +96,12 @@ namespace Com.Cyvenex.H1.Communication
                             SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
                             playerBaseInfo = CommunicationSerializer.Read(playerBaseInfo, reader);
                             ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                            InstPlayer obj1;
-                            obj1 = playerBaseInfo;
                             // The nested Read is only kept when it returns non-null. The shown
                             // Read methods always return an instance, so this check never skips an
                             // assignment for them.
-                            if (obj1 != null)
+                            if (playerBaseInfo != null)
                             {
-                                value.playerBaseInfo = obj1;
+                                value.playerBaseInfo = playerBaseInfo;
                             }
                         }
                         break;
@@ -111,20 +109,18 @@ namespace Com.Cyvenex.H1.Communication
                         {
                             if (value == null)
                             {
-                                SCRefreshData obj2 = new SCRefreshData();
-                                ProtoBuf.ProtoReader.NoteObject(obj2, reader);
-                                value = obj2;
+                                SCRefreshData created = new SCRefreshData();
+                                ProtoBuf.ProtoReader.NoteObject(created, reader);
+                                value = created;
                             }
                             InstPlayerEconomy playerEconomy;
                             playerEconomy = value.playerEconomy;
                             SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
                             playerEconomy = CommunicationSerializer.Read(playerEconomy, reader);
                             ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                            InstPlayerEconomy obj1;
-                            obj1 = playerEconomy;
-                            if (obj1 != null)
+                            if (playerEconomy != null)
                             {
-                                value.playerEconomy = obj1;
+                                value.playerEconomy = playerEconomy;
                             }
                         }
                         break;
@@ -132,9 +128,9 @@ namespace Com.Cyvenex.H1.Communication
                         {
                             if (value == null)
                             {
-                                SCRefreshData obj3 = new SCRefreshData();
-                                ProtoBuf.ProtoReader.NoteObject(obj3, reader);
-                                value = obj3;
+                                SCRefreshData created = new SCRefreshData();
+                                ProtoBuf.ProtoReader.NoteObject(created, reader);
+                                value = created;
                             }
                             long serverTime;
                             // The value is read as a plain varint int64. A negative time would
@@ -146,9 +142,9 @@ namespace Com.Cyvenex.H1.Communication
                     default:
                         if (value == null)
                         {
-                            SCRefreshData obj4 = new SCRefreshData();
-                            ProtoBuf.ProtoReader.NoteObject(obj4, reader);
-                            value = obj4;
+                            SCRefreshData created = new SCRefreshData();
+                            ProtoBuf.ProtoReader.NoteObject(created, reader);
+                            value = created;
                         }
                         // An unrecognised field number is stored on the object, not dropped. The
                         // matching Write appends it again.
@@ -159,9 +155,9 @@ namespace Com.Cyvenex.H1.Communication
             // back.
             if (value == null)
             {
-                SCRefreshData obj5 = new SCRefreshData();
-                ProtoBuf.ProtoReader.NoteObject(obj5, reader);
-                value = obj5;
+                SCRefreshData created = new SCRefreshData();
+                ProtoBuf.ProtoReader.NoteObject(created, reader);
+                value = created;
             }
             return value;
         }
@@ -206,9 +202,9 @@ namespace Com.Cyvenex.H1.Communication
                         {
                             if (value == null)
                             {
-                                SCRefreshGoods obj = new SCRefreshGoods();
-                                ProtoBuf.ProtoReader.NoteObject(obj, reader);
-                                value = obj;
+                                SCRefreshGoods created = new SCRefreshGoods();
+                                ProtoBuf.ProtoReader.NoteObject(created, reader);
+                                value = created;
                             }
                             List<InstPlayerGoods> playerGoods;
                             playerGoods = value.playerGoods;
@@ -239,18 +235,18 @@ namespace Com.Cyvenex.H1.Communication
                     default:
                         if (value == null)
                         {
-                            SCRefreshGoods obj1 = new SCRefreshGoods();
-                            ProtoBuf.ProtoReader.NoteObject(obj1, reader);
-                            value = obj1;
+                            SCRefreshGoods created = new SCRefreshGoods();
+                            ProtoBuf.ProtoReader.NoteObject(created, reader);
+                            value = created;
                         }
                         reader.AppendExtensionData(value);
                         break;
                 }
             if (value == null)
             {
-                SCRefreshGoods obj2 = new SCRefreshGoods();
-                ProtoBuf.ProtoReader.NoteObject(obj2, reader);
-                value = obj2;
+                SCRefreshGoods created = new SCRefreshGoods();
+                ProtoBuf.ProtoReader.NoteObject(created, reader);
+                value = created;
             }
             return value;
         }
@@ -290,9 +286,9 @@ namespace Com.Cyvenex.H1.Communication
                         {
                             if (value == null)
                             {
-                                SCRefreshRollNotice obj = new SCRefreshRollNotice();
-                                ProtoBuf.ProtoReader.NoteObject(obj, reader);
-                                value = obj;
+                                SCRefreshRollNotice created = new SCRefreshRollNotice();
+                                ProtoBuf.ProtoReader.NoteObject(created, reader);
+                                value = created;
                             }
                             List<string> notice;
                             notice = value.notice;
@@ -312,18 +308,18 @@ namespace Com.Cyvenex.H1.Communication
                     default:
                         if (value == null)
                         {
-                            SCRefreshRollNotice obj1 = new SCRefreshRollNotice();
-                            ProtoBuf.ProtoReader.NoteObject(obj1, reader);
-                            value = obj1;
+                            SCRefreshRollNotice created = new SCRefreshRollNotice();
+                            ProtoBuf.ProtoReader.NoteObject(created, reader);
+                            value = created;
                         }
                         reader.AppendExtensionData(value);
                         break;
                 }
             if (value == null)
             {
-                SCRefreshRollNotice obj2 = new SCRefreshRollNotice();
-                ProtoBuf.ProtoReader.NoteObject(obj2, reader);
-                value = obj2;
+                SCRefreshRollNotice created = new SCRefreshRollNotice();
+                ProtoBuf.ProtoReader.NoteObject(created, reader);
+                value = created;
             }
             return value;
         }
@@ -396,9 +392,9 @@ namespace Com.Cyvenex.H1.Communication
                         {
                             if (value == null)
                             {
-                                SCRefreshShop obj = new SCRefreshShop();
-                                ProtoBuf.ProtoReader.NoteObject(obj, reader);
-                                value = obj;
+                                SCRefreshShop created = new SCRefreshShop();
+                                ProtoBuf.ProtoReader.NoteObject(created, reader);
+                                value = created;
                             }
                             List<InstShopItem> itmes;
                             itmes = value.itmes;
@@ -422,9 +418,9 @@ namespace Com.Cyvenex.H1.Communication
                         {
                             if (value == null)
                             {
-                                SCRefreshShop obj1 = new SCRefreshShop();
-                                ProtoBuf.ProtoReader.NoteObject(obj1, reader);
-                                value = obj1;
+                                SCRefreshShop created = new SCRefreshShop();
+                                ProtoBuf.ProtoReader.NoteObject(created, reader);
+                                value = created;
                             }
                             List<ShopItem> shopItem;
                             shopItem = value.shopItem;
@@ -448,9 +444,9 @@ namespace Com.Cyvenex.H1.Communication
                         {
                             if (value == null)
                             {
-                                SCRefreshShop obj2 = new SCRefreshShop();
-                                ProtoBuf.ProtoReader.NoteObject(obj2, reader);
-                                value = obj2;
+                                SCRefreshShop created = new SCRefreshShop();
+                                ProtoBuf.ProtoReader.NoteObject(created, reader);
+                                value = created;
                             }
                             int costPrice;
                             // If field 3 appears more than once, the last value read wins.
@@ -461,18 +457,18 @@ namespace Com.Cyvenex.H1.Communication
                     default:
                         if (value == null)
                         {
-                            SCRefreshShop obj3 = new SCRefreshShop();
-                            ProtoBuf.ProtoReader.NoteObject(obj3, reader);
-                            value = obj3;
+                            SCRefreshShop created = new SCRefreshShop();
+                            ProtoBuf.ProtoReader.NoteObject(created, reader);
+                            value = created;
                         }
                         reader.AppendExtensionData(value);
                         break;
                 }
             if (value == null)
             {
-                SCRefreshShop obj4 = new SCRefreshShop();
-                ProtoBuf.ProtoReader.NoteObject(obj4, reader);
-                value = obj4;
+                SCRefreshShop created = new SCRefreshShop();
+                ProtoBuf.ProtoReader.NoteObject(created, reader);
+                value = created;
             }
             return value;
         }
@@ -581,9 +577,9 @@ namespace Com.Cyvenex.H1.Communication
                         {
                             if (value == null)
                             {
-                                SCRefreshWorldBossData obj = new SCRefreshWorldBossData();
-                                ProtoBuf.ProtoReader.NoteObject(obj, reader);
-                                value = obj;
+                                SCRefreshWorldBossData created = new SCRefreshWorldBossData();
+                                ProtoBuf.ProtoReader.NoteObject(created, reader);
+                                value = created;
                             }
                             int activeState;
                             // The last field-1 value read replaces the earlier one.
@@ -595,9 +591,9 @@ namespace Com.Cyvenex.H1.Communication
                         {
                             if (value == null)
                             {
-                                SCRefreshWorldBossData obj1 = new SCRefreshWorldBossData();
-                                ProtoBuf.ProtoReader.NoteObject(obj1, reader);
-                                value = obj1;
+                                SCRefreshWorldBossData created = new SCRefreshWorldBossData();
+                                ProtoBuf.ProtoReader.NoteObject(created, reader);
+                                value = created;
                             }
                             WorldBoss boss;
                             // Passing the current boss lets an incoming field 2 merge into the
@@ -606,11 +602,9 @@ namespace Com.Cyvenex.H1.Communication
                             SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
                             boss = CommunicationSerializer.Read(boss, reader);
                             ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                            WorldBoss obj2;
-                            obj2 = boss;
-                            if (obj2 != null)
+                            if (boss != null)
                             {
-                                value.boss = obj2;
+                                value.boss = boss;
                             }
                         }
                         break;
@@ -618,20 +612,18 @@ namespace Com.Cyvenex.H1.Communication
                         {
                             if (value == null)
                             {
-                                SCRefreshWorldBossData obj3 = new SCRefreshWorldBossData();
-                                ProtoBuf.ProtoReader.NoteObject(obj3, reader);
-                                value = obj3;
+                                SCRefreshWorldBossData created = new SCRefreshWorldBossData();
+                                ProtoBuf.ProtoReader.NoteObject(created, reader);
+                                value = created;
                             }
                             WorldBossTimeUtil timeUtil;
                             timeUtil = value.timeUtil;
                             SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
                             timeUtil = CommunicationSerializer.Read(timeUtil, reader);
                             ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                            WorldBossTimeUtil obj2;
-                            obj2 = timeUtil;
-                            if (obj2 != null)
+                            if (timeUtil != null)
                             {
-                                value.timeUtil = obj2;
+                                value.timeUtil = timeUtil;
                             }
                         }
                         break;
@@ -639,9 +631,9 @@ namespace Com.Cyvenex.H1.Communication
                         {
                             if (value == null)
                             {
-                                SCRefreshWorldBossData obj4 = new SCRefreshWorldBossData();
-                                ProtoBuf.ProtoReader.NoteObject(obj4, reader);
-                                value = obj4;
+                                SCRefreshWorldBossData created = new SCRefreshWorldBossData();
+                                ProtoBuf.ProtoReader.NoteObject(created, reader);
+                                value = created;
                             }
                             List<WorldBossRankInfo> top_10;
                             top_10 = value.top_10;
@@ -667,9 +659,9 @@ namespace Com.Cyvenex.H1.Communication
                         {
                             if (value == null)
                             {
-                                SCRefreshWorldBossData obj5 = new SCRefreshWorldBossData();
-                                ProtoBuf.ProtoReader.NoteObject(obj5, reader);
-                                value = obj5;
+                                SCRefreshWorldBossData created = new SCRefreshWorldBossData();
+                                ProtoBuf.ProtoReader.NoteObject(created, reader);
+                                value = created;
                             }
                             WorldBossRankInfo myRankInfo;
                             // An existing myRankInfo is merged with the incoming data rather than
@@ -678,11 +670,9 @@ namespace Com.Cyvenex.H1.Communication
                             SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
                             myRankInfo = CommunicationSerializer.Read(myRankInfo, reader);
                             ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                            WorldBossRankInfo obj2;
-                            obj2 = myRankInfo;
-                            if (obj2 != null)
+                            if (myRankInfo != null)
                             {
-                                value.myRankInfo = obj2;
+                                value.myRankInfo = myRankInfo;
                             }
                         }
                         break;
@@ -690,9 +680,9 @@ namespace Com.Cyvenex.H1.Communication
                         {
                             if (value == null)
                             {
-                                SCRefreshWorldBossData obj6 = new SCRefreshWorldBossData();
-                                ProtoBuf.ProtoReader.NoteObject(obj6, reader);
-                                value = obj6;
+                                SCRefreshWorldBossData created = new SCRefreshWorldBossData();
+                                ProtoBuf.ProtoReader.NoteObject(created, reader);
+                                value = created;
                             }
                             WorldBossPlayerStateUtil playerStateInfo;
                             // An existing playerStateInfo is merged with the incoming data rather
@@ -701,29 +691,27 @@ namespace Com.Cyvenex.H1.Communication
                             SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
                             playerStateInfo = CommunicationSerializer.Read(playerStateInfo, reader);
                             ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                            WorldBossPlayerStateUtil obj2;
-                            obj2 = playerStateInfo;
-                            if (obj2 != null)
+                            if (playerStateInfo != null)
                             {
-                                value.playerStateInfo = obj2;
+                                value.playerStateInfo = playerStateInfo;
                             }
                         }
                         break;
                     default:
                         if (value == null)
                         {
-                            SCRefreshWorldBossData obj7 = new SCRefreshWorldBossData();
-                            ProtoBuf.ProtoReader.NoteObject(obj7, reader);
-                            value = obj7;
+                            SCRefreshWorldBossData created = new SCRefreshWorldBossData();
+                            ProtoBuf.ProtoReader.NoteObject(created, reader);
+                            value = created;
                         }
                         reader.AppendExtensionData(value);
                         break;
                 }
             if (value == null)
             {
-                SCRefreshWorldBossData obj8 = new SCRefreshWorldBossData();
-                ProtoBuf.ProtoReader.NoteObject(obj8, reader);
-                value = obj8;
+                SCRefreshWorldBossData created = new SCRefreshWorldBossData();
+                ProtoBuf.ProtoReader.NoteObject(created, reader);
+                value = created;
             }
             return value;
         }
@@ -759,9 +747,9 @@ namespace Com.Cyvenex.H1.Communication
                         {
                             if (value == null)
                             {
-                                SCRefreshWuLinInfo obj = new SCRefreshWuLinInfo();
-                                ProtoBuf.ProtoReader.NoteObject(obj, reader);
-                                value = obj;
+                                SCRefreshWuLinInfo created = new SCRefreshWuLinInfo();
+                                ProtoBuf.ProtoReader.NoteObject(created, reader);
+                                value = created;
                             }
                             WuLinCurInfo baseInfo;
                             // An existing baseInfo is merged with the incoming data rather than
@@ -770,29 +758,27 @@ namespace Com.Cyvenex.H1.Communication
                             SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
                             baseInfo = CommunicationSerializer.Read(baseInfo, reader);
                             ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                            WuLinCurInfo obj1;
-                            obj1 = baseInfo;
-                            if (obj1 != null)
+                            if (baseInfo != null)
                             {
-                                value.baseInfo = obj1;
+                                value.baseInfo = baseInfo;
                             }
                         }
                         break;
                     default:
                         if (value == null)
                         {
-                            SCRefreshWuLinInfo obj2 = new SCRefreshWuLinInfo();
-                            ProtoBuf.ProtoReader.NoteObject(obj2, reader);
-                            value = obj2;
+                            SCRefreshWuLinInfo created = new SCRefreshWuLinInfo();
+                            ProtoBuf.ProtoReader.NoteObject(created, reader);
+                            value = created;
                         }
                         reader.AppendExtensionData(value);
                         break;
                 }
             if (value == null)
             {
-                SCRefreshWuLinInfo obj3 = new SCRefreshWuLinInfo();
-                ProtoBuf.ProtoReader.NoteObject(obj3, reader);
-                value = obj3;
+                SCRefreshWuLinInfo created = new SCRefreshWuLinInfo();
+                ProtoBuf.ProtoReader.NoteObject(created, reader);
+                value = created;
             }
             return value;
         }
@@ -845,9 +831,9 @@ namespace Com.Cyvenex.H1.Communication
                         {
                             if (value == null)
                             {
-                                SCRegister obj = new SCRegister();
-                                ProtoBuf.ProtoReader.NoteObject(obj, reader);
-                                value = obj;
+                                SCRegister created = new SCRegister();
+                                ProtoBuf.ProtoReader.NoteObject(created, reader);
+                                value = created;
                             }
                             PlatformAccount accountInfo;
                             // An existing accountInfo is merged with the incoming data rather than
@@ -856,11 +842,9 @@ namespace Com.Cyvenex.H1.Communication
                             SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
                             accountInfo = CommunicationSerializer.Read(accountInfo, reader);
                             ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                            PlatformAccount obj1;
-                            obj1 = accountInfo;
-                            if (obj1 != null)
+                            if (accountInfo != null)
                             {
-                                value.accountInfo = obj1;
+                                value.accountInfo = accountInfo;
                             }
                         }
                         break;
@@ -868,9 +852,9 @@ namespace Com.Cyvenex.H1.Communication
                         {
                             if (value == null)
                             {
-                                SCRegister obj2 = new SCRegister();
-                                ProtoBuf.ProtoReader.NoteObject(obj2, reader);
-                                value = obj2;
+                                SCRegister created = new SCRegister();
+                                ProtoBuf.ProtoReader.NoteObject(created, reader);
+                                value = created;
                             }
                             string accountKey;
                             accountKey = reader.ReadString();
@@ -885,18 +869,18 @@ namespace Com.Cyvenex.H1.Communication
                     default:
                         if (value == null)
                         {
-                            SCRegister obj3 = new SCRegister();
-                            ProtoBuf.ProtoReader.NoteObject(obj3, reader);
-                            value = obj3;
+                            SCRegister created = new SCRegister();
+                            ProtoBuf.ProtoReader.NoteObject(created, reader);
+                            value = created;
                         }
                         reader.AppendExtensionData(value);
                         break;
                 }
             if (value == null)
             {
-                SCRegister obj4 = new SCRegister();
-                ProtoBuf.ProtoReader.NoteObject(obj4, reader);
-                value = obj4;
+                SCRegister created = new SCRegister();
+                ProtoBuf.ProtoReader.NoteObject(created, reader);
+                value = created;
             }
             return value;
         }
@@ -923,18 +907,18 @@ namespace Com.Cyvenex.H1.Communication
                     default:
                         if (value == null)
                         {
-                            SCResetCopyTimes obj = new SCResetCopyTimes();
-                            ProtoBuf.ProtoReader.NoteObject(obj, reader);
-                            value = obj;
+                            SCResetCopyTimes created = new SCResetCopyTimes();
+                            ProtoBuf.ProtoReader.NoteObject(created, reader);
+                            value = created;
                         }
                         reader.AppendExtensionData(value);
                         break;
                 }
             if (value == null)
             {
-                SCResetCopyTimes obj1 = new SCResetCopyTimes();
-                ProtoBuf.ProtoReader.NoteObject(obj1, reader);
-                value = obj1;
+                SCResetCopyTimes created = new SCResetCopyTimes();
+                ProtoBuf.ProtoReader.NoteObject(created, reader);
+                value = created;
             }
             return value;
         }
@@ -960,18 +944,18 @@ namespace Com.Cyvenex.H1.Communication
                     default:
                         if (value == null)
                         {
-                            SCResetExpedition obj = new SCResetExpedition();
-                            ProtoBuf.ProtoReader.NoteObject(obj, reader);
-                            value = obj;
+                            SCResetExpedition created = new SCResetExpedition();
+                            ProtoBuf.ProtoReader.NoteObject(created, reader);
+                            value = created;
                         }
                         reader.AppendExtensionData(value);
                         break;
                 }
             if (value == null)
             {
-                SCResetExpedition obj1 = new SCResetExpedition();
-                ProtoBuf.ProtoReader.NoteObject(obj1, reader);
-                value = obj1;
+                SCResetExpedition created = new SCResetExpedition();
+                ProtoBuf.ProtoReader.NoteObject(created, reader);
+                value = created;
             }
             return value;
         }
@@ -1008,9 +992,9 @@ namespace Com.Cyvenex.H1.Communication
                         {
                             if (value == null)
                             {
-                                SCSearchMineral obj = new SCSearchMineral();
-                                ProtoBuf.ProtoReader.NoteObject(obj, reader);
-                                value = obj;
+                                SCSearchMineral created = new SCSearchMineral();
+                                ProtoBuf.ProtoReader.NoteObject(created, reader);
+                                value = created;
                             }
                             MineralInfo searchInfo;
                             // An existing searchInfo is merged with the incoming data rather than
@@ -1019,29 +1003,27 @@ namespace Com.Cyvenex.H1.Communication
                             SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
                             searchInfo = CommunicationSerializer.Read(searchInfo, reader);
                             ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                            MineralInfo obj1;
-                            obj1 = searchInfo;
-                            if (obj1 != null)
+                            if (searchInfo != null)
                             {
-                                value.searchInfo = obj1;
+                                value.searchInfo = searchInfo;
                             }
                         }
                         break;
                     default:
                         if (value == null)
                         {
-                            SCSearchMineral obj2 = new SCSearchMineral();
-                            ProtoBuf.ProtoReader.NoteObject(obj2, reader);
-                            value = obj2;
+                            SCSearchMineral created = new SCSearchMineral();
+                            ProtoBuf.ProtoReader.NoteObject(created, reader);
+                            value = created;
                         }
                         reader.AppendExtensionData(value);
                         break;
                 }
             if (value == null)
             {
-                SCSearchMineral obj3 = new SCSearchMineral();
-                ProtoBuf.ProtoReader.NoteObject(obj3, reader);
-                value = obj3;
+                SCSearchMineral created = new SCSearchMineral();
+                ProtoBuf.ProtoReader.NoteObject(created, reader);
+                value = created;
             }
             return value;
         }
@@ -1077,9 +1059,9 @@ namespace Com.Cyvenex.H1.Communication
                         {
                             if (value == null)
                             {
-                                SCSearchUnion obj = new SCSearchUnion();
-                                ProtoBuf.ProtoReader.NoteObject(obj, reader);
-                                value = obj;
+                                SCSearchUnion created = new SCSearchUnion();
+                                ProtoBuf.ProtoReader.NoteObject(created, reader);
+                                value = created;
                             }
                             InstUnion union;
                             // An existing union is merged with the incoming data rather than
@@ -1088,29 +1070,27 @@ namespace Com.Cyvenex.H1.Communication
                             SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
                             union = CommunicationSerializer.Read(union, reader);
                             ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                            InstUnion obj1;
-                            obj1 = union;
-                            if (obj1 != null)
+                            if (union != null)
                             {
-                                value.union = obj1;
+                                value.union = union;
                             }
                         }
                         break;
                     default:
                         if (value == null)
                         {
-                            SCSearchUnion obj2 = new SCSearchUnion();
-                            ProtoBuf.ProtoReader.NoteObject(obj2, reader);
-                            value = obj2;
+                            SCSearchUnion created = new SCSearchUnion();
+                            ProtoBuf.ProtoReader.NoteObject(created, reader);
+                            value = created;
                         }
                         reader.AppendExtensionData(value);
                         break;
                 }
             if (value == null)
             {
-                SCSearchUnion obj3 = new SCSearchUnion();
-                ProtoBuf.ProtoReader.NoteObject(obj3, reader);
-                value = obj3;
+                SCSearchUnion created = new SCSearchUnion();
+                ProtoBuf.ProtoReader.NoteObject(created, reader);
+                value = created;
             }
             return value;
         }
@@ -1147,9 +1127,9 @@ namespace Com.Cyvenex.H1.Communication
                         {
                             if (value == null)
                             {
-                                SCSellGoods obj = new SCSellGoods();
-                                ProtoBuf.ProtoReader.NoteObject(obj, reader);
-                                value = obj;
+                                SCSellGoods created = new SCSellGoods();
+                                ProtoBuf.ProtoReader.NoteObject(created, reader);
+                                value = created;
                             }
                             int flag;
                             flag = reader.ReadInt32();
@@ -1159,18 +1139,18 @@ namespace Com.Cyvenex.H1.Communication
                     default:
                         if (value == null)
                         {
-                            SCSellGoods obj1 = new SCSellGoods();
-                            ProtoBuf.ProtoReader.NoteObject(obj1, reader);
-                            value = obj1;
+                            SCSellGoods created = new SCSellGoods();
+                            ProtoBuf.ProtoReader.NoteObject(created, reader);
+                            value = created;
                         }
                         reader.AppendExtensionData(value);
                         break;
                 }
             if (value == null)
             {
-                SCSellGoods obj2 = new SCSellGoods();
-                ProtoBuf.ProtoReader.NoteObject(obj2, reader);
-                value = obj2;
+                SCSellGoods created = new SCSellGoods();
+                ProtoBuf.ProtoReader.NoteObject(created, reader);
+                value = created;
             }
             return value;
         }
