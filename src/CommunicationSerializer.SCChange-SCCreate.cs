@@ -20,27 +20,26 @@ namespace Com.Cyvenex.H1.Communication
 				// StartSubItem and EndSubItem must pair around the nested write. The token lets
 				// the writer fill in the nested message's length prefix, and a missing EndSubItem
 				// corrupts the rest of the stream.
-				SubItemToken sTokenS=ProtoWriter.StartSubItem(guide,writer);
+				SubItemToken token=ProtoWriter.StartSubItem(guide,writer);
 				Write(guide,writer);
-				ProtoWriter.EndSubItem(sTokenS,writer);
+				ProtoWriter.EndSubItem(token,writer);
 			}
 			var hero=o.hero;
 			if(hero!=null){
 				ProtoWriter.WriteFieldHeader(2,WireType.String,writer);
-				SubItemToken sTokenH=ProtoWriter.StartSubItem(hero,writer);
+				SubItemToken token=ProtoWriter.StartSubItem(hero,writer);
 				Write(hero,writer);
-				ProtoWriter.EndSubItem(sTokenH,writer);
+				ProtoWriter.EndSubItem(token,writer);
 			}
 			var heroSkills=o.heroSkills;
 			if(heroSkills!=null){
-				var __store_heroSkills=heroSkills;
 				// Every skill is written under its own field-3 header with its own length prefix.
 				// No packed form is used for sub-messages.
-				foreach(var inst_in_heroSkills in __store_heroSkills){
+				foreach(var item in heroSkills){
 					ProtoWriter.WriteFieldHeader(3,WireType.String,writer);
-					SubItemToken sTokenH=ProtoWriter.StartSubItem(inst_in_heroSkills,writer);
-					Write(inst_in_heroSkills,writer);
-					ProtoWriter.EndSubItem(sTokenH,writer);
+					SubItemToken token=ProtoWriter.StartSubItem(item,writer);
+					Write(item,writer);
+					ProtoWriter.EndSubItem(token,writer);
 				}
 			}
 			// Unknown fields kept from an earlier read are emitted after the known ones, so a
@@ -60,21 +59,21 @@ namespace Com.Cyvenex.H1.Communication
 					// it while it is still being filled.
 					if(a==null){a=new SCChangeUserGuide();ProtoReader.NoteObject(a,reader);}
 					var guide=a.guide;
-					var sToken0_1=ProtoReader.StartSubItem(reader);
+					var guideToken=ProtoReader.StartSubItem(reader);
 					// The existing value is passed in, so a repeated field 1 merges into the same
 					// guide instead of replacing it. A null result never clears a value that is
 					// already set.
-					var value0_1=Read(guide,reader);
-					ProtoReader.EndSubItem(sToken0_1,reader);
-					if(value0_1!=null)a.guide=value0_1;
+					guide=Read(guide,reader);
+					ProtoReader.EndSubItem(guideToken,reader);
+					if(guide!=null)a.guide=guide;
 					break;
 				case 2:
 					if(a==null){a=new SCChangeUserGuide();ProtoReader.NoteObject(a,reader);}
 					var hero=a.hero;
-					var sToken0_2=ProtoReader.StartSubItem(reader);
-					var value0_2=Read(hero,reader);
-					ProtoReader.EndSubItem(sToken0_2,reader);
-					if(value0_2!=null)a.hero=value0_2;
+					var heroToken=ProtoReader.StartSubItem(reader);
+					hero=Read(hero,reader);
+					ProtoReader.EndSubItem(heroToken,reader);
+					if(hero!=null)a.hero=hero;
 					break;
 				case 3:
 					if(a==null){a=new SCChangeUserGuide();ProtoReader.NoteObject(a,reader);}
@@ -85,12 +84,12 @@ namespace Com.Cyvenex.H1.Communication
 					// non-adjacent header for field 3 comes back through this case again.
 					int fieldNumber3=reader.FieldNumber;
 					do{
-						var sToken0_3=ProtoReader.StartSubItem(reader);
+						var itemToken=ProtoReader.StartSubItem(reader);
 						// Each element is read into a fresh instance (null seed), so elements
 						// never merge into one another.
-						var value0_3=Read((InstHeroSkill)null,reader);
-						ProtoReader.EndSubItem(sToken0_3,reader);
-						list.Add(value0_3);
+						var item=Read((InstHeroSkill)null,reader);
+						ProtoReader.EndSubItem(itemToken,reader);
+						list.Add(item);
 					}while(reader.TryReadFieldHeader(fieldNumber3));
 					break;
 				// Fields this code does not know are kept as extension data instead of failing the
@@ -114,12 +113,11 @@ namespace Com.Cyvenex.H1.Communication
 			}
 			var chatList=o.chatList;
 			if(chatList!=null){
-				var __store_chatList=chatList;
-				foreach(var inst_in_chatList in __store_chatList){
+				foreach(var item in chatList){
 					ProtoWriter.WriteFieldHeader(1,WireType.String,writer);
-					SubItemToken sTokenC=ProtoWriter.StartSubItem(inst_in_chatList,writer);
-					Write(inst_in_chatList,writer);
-					ProtoWriter.EndSubItem(sTokenC,writer);
+					SubItemToken token=ProtoWriter.StartSubItem(item,writer);
+					Write(item,writer);
+					ProtoWriter.EndSubItem(token,writer);
 				}
 			}
 			ProtoWriter.AppendExtensionData(o,writer);
@@ -135,10 +133,10 @@ namespace Com.Cyvenex.H1.Communication
 					if(list==null)list=new List<ChatListItem>();
 					int fieldNumber1=reader.FieldNumber;
 					do{
-						var sToken0_1=ProtoReader.StartSubItem(reader);
-						var value0_1=Read((ChatListItem)null,reader);
-						ProtoReader.EndSubItem(sToken0_1,reader);
-						list.Add(value0_1);
+						var itemToken=ProtoReader.StartSubItem(reader);
+						var item=Read((ChatListItem)null,reader);
+						ProtoReader.EndSubItem(itemToken,reader);
+						list.Add(item);
 					}while(reader.TryReadFieldHeader(fieldNumber1));
 					break;
 				default:
@@ -174,10 +172,9 @@ namespace Com.Cyvenex.H1.Communication
 				switch(fieldNumber){
 				case 1:
 					if(a==null){a=new SCChatGetWorldTimes();ProtoReader.NoteObject(a,reader);}
-					var value0_1=reader.ReadInt32();
 					// A later occurrence of field 1 overwrites an earlier one, so the last value
 					// on the wire wins.
-					a.sendWorldTimes=value0_1;
+					a.sendWorldTimes=reader.ReadInt32();
 					break;
 				default:
 					if(a==null){a=new SCChatGetWorldTimes();ProtoReader.NoteObject(a,reader);}
@@ -205,23 +202,23 @@ namespace Com.Cyvenex.H1.Communication
 			var player=o.player;
 			if(player!=null){
 				ProtoWriter.WriteFieldHeader(2,WireType.String,writer);
-				SubItemToken sTokenP=ProtoWriter.StartSubItem(player,writer);
+				SubItemToken token=ProtoWriter.StartSubItem(player,writer);
 				Write(player,writer);
-				ProtoWriter.EndSubItem(sTokenP,writer);
+				ProtoWriter.EndSubItem(token,writer);
 			}
 			var playerEconomy=o.playerEconomy;
 			if(playerEconomy!=null){
 				ProtoWriter.WriteFieldHeader(3,WireType.String,writer);
-				SubItemToken sTokenP=ProtoWriter.StartSubItem(playerEconomy,writer);
+				SubItemToken token=ProtoWriter.StartSubItem(playerEconomy,writer);
 				Write(playerEconomy,writer);
-				ProtoWriter.EndSubItem(sTokenP,writer);
+				ProtoWriter.EndSubItem(token,writer);
 			}
 			var ykExtProp=o.ykExtProp;
 			if(ykExtProp!=null){
 				ProtoWriter.WriteFieldHeader(4,WireType.String,writer);
-				SubItemToken sTokenY=ProtoWriter.StartSubItem(ykExtProp,writer);
+				SubItemToken token=ProtoWriter.StartSubItem(ykExtProp,writer);
 				Write(ykExtProp,writer);
-				ProtoWriter.EndSubItem(sTokenY,writer);
+				ProtoWriter.EndSubItem(token,writer);
 			}
 			ProtoWriter.AppendExtensionData(o,writer);
 		}
@@ -232,33 +229,33 @@ namespace Com.Cyvenex.H1.Communication
 				switch(fieldNumber){
 				case 1:
 					if(a==null){a=new SCCheckOrder();ProtoReader.NoteObject(a,reader);}
-					var value0_1=reader.ReadString();
+					var successOrder=reader.ReadString();
 					// A null read never overwrites the current value.
-					if(value0_1!=null)a.successOrder=value0_1;
+					if(successOrder!=null)a.successOrder=successOrder;
 					break;
 				case 2:
 					if(a==null){a=new SCCheckOrder();ProtoReader.NoteObject(a,reader);}
 					var player=a.player;
-					var sToken0_2=ProtoReader.StartSubItem(reader);
-					var value0_2=Read(player,reader);
-					ProtoReader.EndSubItem(sToken0_2,reader);
-					if(value0_2!=null)a.player=value0_2;
+					var playerToken=ProtoReader.StartSubItem(reader);
+					player=Read(player,reader);
+					ProtoReader.EndSubItem(playerToken,reader);
+					if(player!=null)a.player=player;
 					break;
 				case 3:
 					if(a==null){a=new SCCheckOrder();ProtoReader.NoteObject(a,reader);}
 					var playerEconomy=a.playerEconomy;
-					var sToken0_3=ProtoReader.StartSubItem(reader);
-					var value0_3=Read(playerEconomy,reader);
-					ProtoReader.EndSubItem(sToken0_3,reader);
-					if(value0_3!=null)a.playerEconomy=value0_3;
+					var playerEconomyToken=ProtoReader.StartSubItem(reader);
+					playerEconomy=Read(playerEconomy,reader);
+					ProtoReader.EndSubItem(playerEconomyToken,reader);
+					if(playerEconomy!=null)a.playerEconomy=playerEconomy;
 					break;
 				case 4:
 					if(a==null){a=new SCCheckOrder();ProtoReader.NoteObject(a,reader);}
 					var ykExtProp=a.ykExtProp;
-					var sToken0_4=ProtoReader.StartSubItem(reader);
-					var value0_4=Read(ykExtProp,reader);
-					ProtoReader.EndSubItem(sToken0_4,reader);
-					if(value0_4!=null)a.ykExtProp=value0_4;
+					var ykExtPropToken=ProtoReader.StartSubItem(reader);
+					ykExtProp=Read(ykExtProp,reader);
+					ProtoReader.EndSubItem(ykExtPropToken,reader);
+					if(ykExtProp!=null)a.ykExtProp=ykExtProp;
 					break;
 				default:
 					if(a==null){a=new SCCheckOrder();ProtoReader.NoteObject(a,reader);}
@@ -287,23 +284,23 @@ namespace Com.Cyvenex.H1.Communication
 			var player=o.player;
 			if(player!=null){
 				ProtoWriter.WriteFieldHeader(2,WireType.String,writer);
-				SubItemToken sTokenP=ProtoWriter.StartSubItem(player,writer);
+				SubItemToken token=ProtoWriter.StartSubItem(player,writer);
 				Write(player,writer);
-				ProtoWriter.EndSubItem(sTokenP,writer);
+				ProtoWriter.EndSubItem(token,writer);
 			}
 			var playerEconomy=o.playerEconomy;
 			if(playerEconomy!=null){
 				ProtoWriter.WriteFieldHeader(3,WireType.String,writer);
-				SubItemToken sTokenP=ProtoWriter.StartSubItem(playerEconomy,writer);
+				SubItemToken token=ProtoWriter.StartSubItem(playerEconomy,writer);
 				Write(playerEconomy,writer);
-				ProtoWriter.EndSubItem(sTokenP,writer);
+				ProtoWriter.EndSubItem(token,writer);
 			}
 			var ykExtProp=o.ykExtProp;
 			if(ykExtProp!=null){
 				ProtoWriter.WriteFieldHeader(4,WireType.String,writer);
-				SubItemToken sTokenY=ProtoWriter.StartSubItem(ykExtProp,writer);
+				SubItemToken token=ProtoWriter.StartSubItem(ykExtProp,writer);
 				Write(ykExtProp,writer);
-				ProtoWriter.EndSubItem(sTokenY,writer);
+				ProtoWriter.EndSubItem(token,writer);
 			}
 			ProtoWriter.AppendExtensionData(o,writer);
 		}
@@ -314,32 +311,32 @@ namespace Com.Cyvenex.H1.Communication
 				switch(fieldNumber){
 				case 1:
 					if(a==null){a=new SCCheckOrderApple();ProtoReader.NoteObject(a,reader);}
-					var value0_1=reader.ReadString();
-					if(value0_1!=null)a.successOrder=value0_1;
+					var successOrder=reader.ReadString();
+					if(successOrder!=null)a.successOrder=successOrder;
 					break;
 				case 2:
 					if(a==null){a=new SCCheckOrderApple();ProtoReader.NoteObject(a,reader);}
 					var player=a.player;
-					var sToken0_2=ProtoReader.StartSubItem(reader);
-					var value0_2=Read(player,reader);
-					ProtoReader.EndSubItem(sToken0_2,reader);
-					if(value0_2!=null)a.player=value0_2;
+					var playerToken=ProtoReader.StartSubItem(reader);
+					player=Read(player,reader);
+					ProtoReader.EndSubItem(playerToken,reader);
+					if(player!=null)a.player=player;
 					break;
 				case 3:
 					if(a==null){a=new SCCheckOrderApple();ProtoReader.NoteObject(a,reader);}
 					var playerEconomy=a.playerEconomy;
-					var sToken0_3=ProtoReader.StartSubItem(reader);
-					var value0_3=Read(playerEconomy,reader);
-					ProtoReader.EndSubItem(sToken0_3,reader);
-					if(value0_3!=null)a.playerEconomy=value0_3;
+					var playerEconomyToken=ProtoReader.StartSubItem(reader);
+					playerEconomy=Read(playerEconomy,reader);
+					ProtoReader.EndSubItem(playerEconomyToken,reader);
+					if(playerEconomy!=null)a.playerEconomy=playerEconomy;
 					break;
 				case 4:
 					if(a==null){a=new SCCheckOrderApple();ProtoReader.NoteObject(a,reader);}
 					var ykExtProp=a.ykExtProp;
-					var sToken0_4=ProtoReader.StartSubItem(reader);
-					var value0_4=Read(ykExtProp,reader);
-					ProtoReader.EndSubItem(sToken0_4,reader);
-					if(value0_4!=null)a.ykExtProp=value0_4;
+					var ykExtPropToken=ProtoReader.StartSubItem(reader);
+					ykExtProp=Read(ykExtProp,reader);
+					ProtoReader.EndSubItem(ykExtPropToken,reader);
+					if(ykExtProp!=null)a.ykExtProp=ykExtProp;
 					break;
 				default:
 					if(a==null){a=new SCCheckOrderApple();ProtoReader.NoteObject(a,reader);}
@@ -389,23 +386,22 @@ namespace Com.Cyvenex.H1.Communication
 				switch(fieldNumber){
 				case 1:
 					if(a==null){a=new SCCheckSDK();ProtoReader.NoteObject(a,reader);}
-					var value0_1=reader.ReadString();
-					if(value0_1!=null)a.token=value0_1;
+					var token=reader.ReadString();
+					if(token!=null)a.token=token;
 					break;
 				case 2:
 					if(a==null){a=new SCCheckSDK();ProtoReader.NoteObject(a,reader);}
-					var value0_2=reader.ReadInt64();
-					a.platformUserId=value0_2;
+					a.platformUserId=reader.ReadInt64();
 					break;
 				case 3:
 					if(a==null){a=new SCCheckSDK();ProtoReader.NoteObject(a,reader);}
-					var value0_3=reader.ReadString();
-					if(value0_3!=null)a.loginmd5=value0_3;
+					var loginmd5=reader.ReadString();
+					if(loginmd5!=null)a.loginmd5=loginmd5;
 					break;
 				case 4:
 					if(a==null){a=new SCCheckSDK();ProtoReader.NoteObject(a,reader);}
-					var value0_4=reader.ReadString();
-					if(value0_4!=null)a.isNewAccount=value0_4;
+					var isNewAccount=reader.ReadString();
+					if(isNewAccount!=null)a.isNewAccount=isNewAccount;
 					break;
 				default:
 					if(a==null){a=new SCCheckSDK();ProtoReader.NoteObject(a,reader);}
@@ -437,8 +433,7 @@ namespace Com.Cyvenex.H1.Communication
 				switch(fieldNumber){
 				case 1:
 					if(a==null){a=new SCClearWorldBossBattleCD();ProtoReader.NoteObject(a,reader);}
-					var value0_1=reader.ReadInt32();
-					a.killCDTimes=value0_1;
+					a.killCDTimes=reader.ReadInt32();
 					break;
 				default:
 					if(a==null){a=new SCClearWorldBossBattleCD();ProtoReader.NoteObject(a,reader);}
@@ -458,9 +453,9 @@ namespace Com.Cyvenex.H1.Communication
 			var unionShow=o.unionShow;
 			if(unionShow!=null){
 				ProtoWriter.WriteFieldHeader(1,WireType.String,writer);
-				SubItemToken sTokenU=ProtoWriter.StartSubItem(unionShow,writer);
+				SubItemToken token=ProtoWriter.StartSubItem(unionShow,writer);
 				Write(unionShow,writer);
-				ProtoWriter.EndSubItem(sTokenU,writer);
+				ProtoWriter.EndSubItem(token,writer);
 			}
 			var isHaveUnion=o.isHaveUnion;
 			// isHaveUnion is an Int32 varint, not a bool. Any non-zero value is written as it is.
@@ -478,15 +473,14 @@ namespace Com.Cyvenex.H1.Communication
 				case 1:
 					if(a==null){a=new SCConfirmApply();ProtoReader.NoteObject(a,reader);}
 					var unionShow=a.unionShow;
-					var sToken0_1=ProtoReader.StartSubItem(reader);
-					var value0_1=Read(unionShow,reader);
-					ProtoReader.EndSubItem(sToken0_1,reader);
-					if(value0_1!=null)a.unionShow=value0_1;
+					var unionShowToken=ProtoReader.StartSubItem(reader);
+					unionShow=Read(unionShow,reader);
+					ProtoReader.EndSubItem(unionShowToken,reader);
+					if(unionShow!=null)a.unionShow=unionShow;
 					break;
 				case 2:
 					if(a==null){a=new SCConfirmApply();ProtoReader.NoteObject(a,reader);}
-					var value0_2=reader.ReadInt32();
-					a.isHaveUnion=value0_2;
+					a.isHaveUnion=reader.ReadInt32();
 					break;
 				default:
 					if(a==null){a=new SCConfirmApply();ProtoReader.NoteObject(a,reader);}
@@ -506,9 +500,9 @@ namespace Com.Cyvenex.H1.Communication
 			var heroInfo=o.heroInfo;
 			if(heroInfo!=null){
 				ProtoWriter.WriteFieldHeader(1,WireType.String,writer);
-				SubItemToken sTokenH=ProtoWriter.StartSubItem(heroInfo,writer);
+				SubItemToken token=ProtoWriter.StartSubItem(heroInfo,writer);
 				Write(heroInfo,writer);
-				ProtoWriter.EndSubItem(sTokenH,writer);
+				ProtoWriter.EndSubItem(token,writer);
 			}
 			ProtoWriter.AppendExtensionData(o,writer);
 		}
@@ -520,10 +514,10 @@ namespace Com.Cyvenex.H1.Communication
 				case 1:
 					if(a==null){a=new SCConfirmEmploy();ProtoReader.NoteObject(a,reader);}
 					var heroInfo=a.heroInfo;
-					var sToken0_1=ProtoReader.StartSubItem(reader);
-					var value0_1=Read(heroInfo,reader);
-					ProtoReader.EndSubItem(sToken0_1,reader);
-					if(value0_1!=null)a.heroInfo=value0_1;
+					var heroInfoToken=ProtoReader.StartSubItem(reader);
+					heroInfo=Read(heroInfo,reader);
+					ProtoReader.EndSubItem(heroInfoToken,reader);
+					if(heroInfo!=null)a.heroInfo=heroInfo;
 					break;
 				default:
 					if(a==null){a=new SCConfirmEmploy();ProtoReader.NoteObject(a,reader);}
@@ -569,11 +563,11 @@ namespace Com.Cyvenex.H1.Communication
 			var unionShow=o.unionShow;
 			if(unionShow!=null){
 				ProtoWriter.WriteFieldHeader(1,WireType.String,writer);
-				SubItemToken sTokenU=ProtoWriter.StartSubItem(unionShow,writer);
+				SubItemToken token=ProtoWriter.StartSubItem(unionShow,writer);
 				// The nested write goes through the overload for the unionShow type, the same
 				// overload SCConfirmApply uses for its field 1.
 				Write(unionShow,writer);
-				ProtoWriter.EndSubItem(sTokenU,writer);
+				ProtoWriter.EndSubItem(token,writer);
 			}
 			ProtoWriter.AppendExtensionData(o,writer);
 		}
@@ -585,10 +579,10 @@ namespace Com.Cyvenex.H1.Communication
 				case 1:
 					if(a==null){a=new SCCreateUnion();ProtoReader.NoteObject(a,reader);}
 					var unionShow=a.unionShow;
-					var sToken0_1=ProtoReader.StartSubItem(reader);
-					var value0_1=Read(unionShow,reader);
-					ProtoReader.EndSubItem(sToken0_1,reader);
-					if(value0_1!=null)a.unionShow=value0_1;
+					var unionShowToken=ProtoReader.StartSubItem(reader);
+					unionShow=Read(unionShow,reader);
+					ProtoReader.EndSubItem(unionShowToken,reader);
+					if(unionShow!=null)a.unionShow=unionShow;
 					break;
 				default:
 					if(a==null){a=new SCCreateUnion();ProtoReader.NoteObject(a,reader);}
