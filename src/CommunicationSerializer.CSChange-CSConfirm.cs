@@ -4,14 +4,14 @@ namespace Com.Cyvenex.H1.Communication
   {
     private static void Write(CSChanageHeadPoto obj, global::ProtoBuf.ProtoWriter writer)
     {
-        if (((object) obj).GetType() != typeof(CSChanageHeadPoto)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(CSChanageHeadPoto), ((object) obj).GetType());
+        if (obj.GetType() != typeof(CSChanageHeadPoto)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(CSChanageHeadPoto), obj.GetType());
         int num = obj.HPId;
         if(num != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
         }
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) obj, writer);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     private static  CSChanageHeadPoto Read(CSChanageHeadPoto obj, global::ProtoBuf.ProtoReader reader)
     {
@@ -45,7 +45,7 @@ namespace Com.Cyvenex.H1.Communication
                     }
                     // Unknown field numbers are kept as extension data instead of skipped, so
                     // Write can emit them again unchanged.
-                    reader.AppendExtensionData((global::ProtoBuf.IExtensible) obj);
+                    reader.AppendExtensionData(obj);
                     break;
                 }
             }
@@ -64,10 +64,10 @@ namespace Com.Cyvenex.H1.Communication
     {
         // Only the exact type is serialized; a subclass would carry fields this encoder does not
         // know, so it is rejected rather than silently truncated.
-        if (((object) obj).GetType() != typeof(CSChangeArenaEnemy)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(CSChangeArenaEnemy), ((object) obj).GetType());
+        if (obj.GetType() != typeof(CSChangeArenaEnemy)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(CSChangeArenaEnemy), obj.GetType());
         // CSChangeArenaEnemy has no declared fields, so its payload is only whatever extension
         // data was kept from an earlier read.
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) obj, writer);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     /// <summary>
     /// Every field of this message is unknown to the decoder, so each header goes straight into
@@ -85,7 +85,7 @@ namespace Com.Cyvenex.H1.Communication
                     global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                     obj = created;
                 }
-                reader.AppendExtensionData((global::ProtoBuf.IExtensible) obj);
+                reader.AppendExtensionData(obj);
             }
             
         }
@@ -99,10 +99,10 @@ namespace Com.Cyvenex.H1.Communication
     }
     private static void Write(CSChangeDefendHero obj, global::ProtoBuf.ProtoWriter writer)
     {
-        if (((object) obj).GetType() != typeof(CSChangeDefendHero)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(CSChangeDefendHero), ((object) obj).GetType());
+        if (obj.GetType() != typeof(CSChangeDefendHero)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(CSChangeDefendHero), obj.GetType());
         // PMId is widened to long and sent as a 64-bit varint; zero is the default and is omitted,
         // so a reader sees an absent field and an explicit 0 the same way.
-        long num = (long) obj.PMId;
+        long num = obj.PMId;
         if(num != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
@@ -134,7 +134,7 @@ namespace Com.Cyvenex.H1.Communication
                 global::ProtoBuf.ProtoWriter.WriteInt32(num2, writer);
             }
         }
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) obj, writer);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     private static CSChangeDefendHero Read(CSChangeDefendHero obj, global::ProtoBuf.ProtoReader reader)
     {
@@ -220,7 +220,7 @@ namespace Com.Cyvenex.H1.Communication
                         global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                         obj = created;
                     }
-                    reader.AppendExtensionData((global::ProtoBuf.IExtensible) obj);
+                    reader.AppendExtensionData(obj);
                     break;
                 }
             }
@@ -236,8 +236,8 @@ namespace Com.Cyvenex.H1.Communication
     }
     private static void Write(CSChangeLastLoginTime obj, global::ProtoBuf.ProtoWriter writer)
     {
-        if (((object) obj).GetType() != typeof(CSChangeLastLoginTime)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(CSChangeLastLoginTime), ((object) obj).GetType());
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) obj, writer);
+        if (obj.GetType() != typeof(CSChangeLastLoginTime)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(CSChangeLastLoginTime), obj.GetType());
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     private static CSChangeLastLoginTime Read(CSChangeLastLoginTime obj, global::ProtoBuf.ProtoReader reader)
     {
@@ -251,7 +251,7 @@ namespace Com.Cyvenex.H1.Communication
                     global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                     obj = created;
                 }
-                reader.AppendExtensionData((global::ProtoBuf.IExtensible) obj);
+                reader.AppendExtensionData(obj);
             }
             
         }
@@ -265,7 +265,7 @@ namespace Com.Cyvenex.H1.Communication
     }
     private static void Write(CSChangePlayerName obj, global::ProtoBuf.ProtoWriter writer)
     {
-        if (((object) obj).GetType() != typeof(CSChangePlayerName)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(CSChangePlayerName), ((object) obj).GetType());
+        if (obj.GetType() != typeof(CSChangePlayerName)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(CSChangePlayerName), obj.GetType());
         // An empty or null name is not written at all; the reader then leaves randomName at
         // whatever value the object already had.
         string val = obj.randomName;
@@ -277,7 +277,7 @@ namespace Com.Cyvenex.H1.Communication
                 global::ProtoBuf.ProtoWriter.WriteString(val, writer);
             }
         }
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) obj, writer);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     private static CSChangePlayerName Read(CSChangePlayerName obj, global::ProtoBuf.ProtoReader reader)
     {
@@ -311,7 +311,7 @@ namespace Com.Cyvenex.H1.Communication
                         global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                         obj = created;
                     }
-                    reader.AppendExtensionData((global::ProtoBuf.IExtensible) obj);
+                    reader.AppendExtensionData(obj);
                     break;
                 }
             }
@@ -327,7 +327,7 @@ namespace Com.Cyvenex.H1.Communication
     }
     private static void Write(CSChangeUserGuide obj, global::ProtoBuf.ProtoWriter writer)
     {
-        if (((object) obj).GetType() != typeof(CSChangeUserGuide)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(CSChangeUserGuide), ((object) obj).GetType());
+        if (obj.GetType() != typeof(CSChangeUserGuide)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(CSChangeUserGuide), obj.GetType());
         int num = obj.type;
         if(num != 0)
         {
@@ -342,7 +342,7 @@ namespace Com.Cyvenex.H1.Communication
                 global::ProtoBuf.ProtoWriter.WriteInt32(num2, writer);
             }
         }
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) obj, writer);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     private static CSChangeUserGuide Read(CSChangeUserGuide obj, global::ProtoBuf.ProtoReader reader)
     {
@@ -385,7 +385,7 @@ namespace Com.Cyvenex.H1.Communication
                         global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                         obj = created;
                     }
-                    reader.AppendExtensionData((global::ProtoBuf.IExtensible) obj);
+                    reader.AppendExtensionData(obj);
                     break;
                 }
             }
@@ -401,14 +401,14 @@ namespace Com.Cyvenex.H1.Communication
     }
     private static void Write(CSChatGet obj, global::ProtoBuf.ProtoWriter writer)
     {
-        if (((object) obj).GetType() != typeof(CSChatGet)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(CSChatGet), ((object) obj).GetType());
+        if (obj.GetType() != typeof(CSChatGet)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(CSChatGet), obj.GetType());
         int num = obj.chatType;
         if(num != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
         }
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) obj, writer);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     private static CSChatGet Read(CSChatGet obj, global::ProtoBuf.ProtoReader reader)
     {
@@ -438,7 +438,7 @@ namespace Com.Cyvenex.H1.Communication
                         global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                         obj = created;
                     }
-                    reader.AppendExtensionData((global::ProtoBuf.IExtensible) obj);
+                    reader.AppendExtensionData(obj);
                     break;
                 }
             }
@@ -454,8 +454,8 @@ namespace Com.Cyvenex.H1.Communication
     }
     private static void Write(CSChatGetWorldTimes obj, global::ProtoBuf.ProtoWriter writer)
     {
-        if (((object) obj).GetType() != typeof(CSChatGetWorldTimes)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(CSChatGetWorldTimes), ((object) obj).GetType());
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) obj, writer);
+        if (obj.GetType() != typeof(CSChatGetWorldTimes)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(CSChatGetWorldTimes), obj.GetType());
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     private static CSChatGetWorldTimes Read(CSChatGetWorldTimes obj, global::ProtoBuf.ProtoReader reader)
     {
@@ -469,7 +469,7 @@ namespace Com.Cyvenex.H1.Communication
                     global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                     obj = created;
                 }
-                reader.AppendExtensionData((global::ProtoBuf.IExtensible) obj);
+                reader.AppendExtensionData(obj);
             }
             
         }
@@ -483,7 +483,7 @@ namespace Com.Cyvenex.H1.Communication
     }
     private static void Write(CSChatSend obj, global::ProtoBuf.ProtoWriter writer)
     {
-        if (((object) obj).GetType() != typeof(CSChatSend)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(CSChatSend), ((object) obj).GetType());
+        if (obj.GetType() != typeof(CSChatSend)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(CSChatSend), obj.GetType());
         // The chat body is a nested message written length-prefixed under field 1; StartSubItem
         // and EndSubItem must wrap the nested Write so the length is filled in.
         ChatBaseInfo val = obj.baseInfo;
@@ -494,7 +494,7 @@ namespace Com.Cyvenex.H1.Communication
                 Write(val, writer);
             global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
         }
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) obj, writer);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     private static CSChatSend Read(CSChatSend obj, global::ProtoBuf.ProtoReader reader)
     {
@@ -535,7 +535,7 @@ namespace Com.Cyvenex.H1.Communication
                         global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                         obj = created;
                     }
-                    reader.AppendExtensionData((global::ProtoBuf.IExtensible) obj);
+                    reader.AppendExtensionData(obj);
                     break;
                 }
             }
@@ -551,7 +551,7 @@ namespace Com.Cyvenex.H1.Communication
     }
     private static void Write(CSCheckOrder obj, global::ProtoBuf.ProtoWriter writer)
     {
-        if (((object) obj).GetType() != typeof(CSCheckOrder)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(CSCheckOrder), ((object) obj).GetType());
+        if (obj.GetType() != typeof(CSCheckOrder)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(CSCheckOrder), obj.GetType());
         // Strings follow the same rule throughout: null and "" are both left off the wire and read
         // back as unset.
         string val = obj.orderId;
@@ -574,7 +574,7 @@ namespace Com.Cyvenex.H1.Communication
                 }
             }
         }
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) obj, writer);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     private static CSCheckOrder Read(CSCheckOrder obj, global::ProtoBuf.ProtoReader reader)
     {
@@ -623,7 +623,7 @@ namespace Com.Cyvenex.H1.Communication
                         global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                         obj = created;
                     }
-                    reader.AppendExtensionData((global::ProtoBuf.IExtensible) obj);
+                    reader.AppendExtensionData(obj);
                     break;
                 }
             }
@@ -639,7 +639,7 @@ namespace Com.Cyvenex.H1.Communication
     }
     private static void Write(CSCheckOrderApple obj, global::ProtoBuf.ProtoWriter writer)
     {
-        if (((object) obj).GetType() != typeof(CSCheckOrderApple)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(CSCheckOrderApple), ((object) obj).GetType());
+        if (obj.GetType() != typeof(CSCheckOrderApple)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(CSCheckOrderApple), obj.GetType());
         string val = obj.receipt;
         if(val != null)
         {
@@ -678,7 +678,7 @@ namespace Com.Cyvenex.H1.Communication
                 global::ProtoBuf.ProtoWriter.WriteInt32(val3, writer);
             }
         }
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) obj, writer);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     private static CSCheckOrderApple Read(CSCheckOrderApple obj, global::ProtoBuf.ProtoReader reader)
     {
@@ -753,7 +753,7 @@ namespace Com.Cyvenex.H1.Communication
                         global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                         obj = created;
                     }
-                    reader.AppendExtensionData((global::ProtoBuf.IExtensible) obj);
+                    reader.AppendExtensionData(obj);
                     break;
                 }
             }
@@ -769,7 +769,7 @@ namespace Com.Cyvenex.H1.Communication
     }
     private static void Write(CSCheckSDK obj, global::ProtoBuf.ProtoWriter writer)
     {
-        if (((object) obj).GetType() != typeof(CSCheckSDK)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(CSCheckSDK), ((object) obj).GetType());
+        if (obj.GetType() != typeof(CSCheckSDK)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(CSCheckSDK), obj.GetType());
         int num = obj.platformId;
         if(num != 0)
         {
@@ -798,7 +798,7 @@ namespace Com.Cyvenex.H1.Communication
                 }
             }
         }
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) obj, writer);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     private static CSCheckSDK Read(CSCheckSDK obj, global::ProtoBuf.ProtoReader reader)
     {
@@ -860,7 +860,7 @@ namespace Com.Cyvenex.H1.Communication
                         global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                         obj = created;
                     }
-                    reader.AppendExtensionData((global::ProtoBuf.IExtensible) obj);
+                    reader.AppendExtensionData(obj);
                     break;
                 }
             }
@@ -876,8 +876,8 @@ namespace Com.Cyvenex.H1.Communication
     }
     private static void Write(CSClearWorldBossBattleCD obj, global::ProtoBuf.ProtoWriter writer)
     {
-        if (((object) obj).GetType() != typeof(CSClearWorldBossBattleCD)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(CSClearWorldBossBattleCD), ((object) obj).GetType());
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) obj, writer);
+        if (obj.GetType() != typeof(CSClearWorldBossBattleCD)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(CSClearWorldBossBattleCD), obj.GetType());
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     private static CSClearWorldBossBattleCD Read(CSClearWorldBossBattleCD obj, global::ProtoBuf.ProtoReader reader)
     {
@@ -891,7 +891,7 @@ namespace Com.Cyvenex.H1.Communication
                     global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                     obj = created;
                 }
-                reader.AppendExtensionData((global::ProtoBuf.IExtensible) obj);
+                reader.AppendExtensionData(obj);
             }
             
         }
@@ -905,7 +905,7 @@ namespace Com.Cyvenex.H1.Communication
     }
     private static void Write(CSConfirmApply obj, global::ProtoBuf.ProtoWriter writer)
     {
-        if (((object) obj).GetType() != typeof(CSConfirmApply)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(CSConfirmApply), ((object) obj).GetType());
+        if (obj.GetType() != typeof(CSConfirmApply)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(CSConfirmApply), obj.GetType());
         int num = obj.applyId;
         if(num != 0)
         {
@@ -930,7 +930,7 @@ namespace Com.Cyvenex.H1.Communication
                 global::ProtoBuf.ProtoWriter.WriteInt32(num5, writer);
             }
         }
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) obj, writer);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     private static CSConfirmApply Read(CSConfirmApply obj, global::ProtoBuf.ProtoReader reader)
     {
@@ -986,7 +986,7 @@ namespace Com.Cyvenex.H1.Communication
                         global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                         obj = created;
                     }
-                    reader.AppendExtensionData((global::ProtoBuf.IExtensible) obj);
+                    reader.AppendExtensionData(obj);
                     break;
                 }
             }
@@ -1002,7 +1002,7 @@ namespace Com.Cyvenex.H1.Communication
     }
     private static void Write(CSConfirmEmploy obj, global::ProtoBuf.ProtoWriter writer)
     {
-        if (((object) obj).GetType() != typeof(CSConfirmEmploy)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(CSConfirmEmploy), ((object) obj).GetType());
+        if (obj.GetType() != typeof(CSConfirmEmploy)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(CSConfirmEmploy), obj.GetType());
         int num = obj.heroId;
         if(num != 0)
         {
@@ -1011,7 +1011,7 @@ namespace Com.Cyvenex.H1.Communication
         }
         {
             // PId is cast to long and sent as a 64-bit varint under field 2; 0 is skipped.
-            long num3 = (long) obj.PId;
+            long num3 = obj.PId;
             if(num3 != 0)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
@@ -1026,7 +1026,7 @@ namespace Com.Cyvenex.H1.Communication
                 global::ProtoBuf.ProtoWriter.WriteInt32(num5, writer);
             }
         }
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) obj, writer);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     private static CSConfirmEmploy Read(CSConfirmEmploy obj, global::ProtoBuf.ProtoReader reader)
     {
@@ -1083,7 +1083,7 @@ namespace Com.Cyvenex.H1.Communication
                         global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                         obj = created;
                     }
-                    reader.AppendExtensionData((global::ProtoBuf.IExtensible) obj);
+                    reader.AppendExtensionData(obj);
                     break;
                 }
             }

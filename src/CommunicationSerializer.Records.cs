@@ -4,8 +4,8 @@ namespace Com.Cyvenex.H1.Communication
   {
     private static void Write(ChatArenaHeroInfo obj, global::ProtoBuf.ProtoWriter writer)
     {
-        if (((object) obj).GetType() != typeof(ChatArenaHeroInfo)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ChatArenaHeroInfo), ((object) obj).GetType());
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) obj, writer);
+        if (obj.GetType() != typeof(ChatArenaHeroInfo)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ChatArenaHeroInfo), obj.GetType());
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     private static ChatArenaHeroInfo Read(ChatArenaHeroInfo obj, global::ProtoBuf.ProtoReader reader)
     {
@@ -19,7 +19,7 @@ namespace Com.Cyvenex.H1.Communication
                     global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                     obj = created;
                 }
-                reader.AppendExtensionData((global::ProtoBuf.IExtensible) obj);
+                reader.AppendExtensionData(obj);
             }
         }
         if ((object)obj == null)
@@ -32,8 +32,8 @@ namespace Com.Cyvenex.H1.Communication
     }
     private static void Write(ChatBaseInfo obj, global::ProtoBuf.ProtoWriter writer)
     {
-        if (((object) obj).GetType() != typeof(ChatBaseInfo)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ChatBaseInfo), ((object) obj).GetType());
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) obj, writer);
+        if (obj.GetType() != typeof(ChatBaseInfo)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ChatBaseInfo), obj.GetType());
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     private static ChatBaseInfo Read(ChatBaseInfo obj, global::ProtoBuf.ProtoReader reader)
     {
@@ -47,7 +47,7 @@ namespace Com.Cyvenex.H1.Communication
                     global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                     obj = created;
                 }
-                reader.AppendExtensionData((global::ProtoBuf.IExtensible) obj);
+                reader.AppendExtensionData(obj);
             }
         }
         if ((object)obj == null)
@@ -60,8 +60,8 @@ namespace Com.Cyvenex.H1.Communication
     }
     private static void Write(ChatListItem obj, global::ProtoBuf.ProtoWriter writer)
     {
-        if (((object) obj).GetType() != typeof(ChatListItem)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ChatListItem), ((object) obj).GetType());
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) obj, writer);
+        if (obj.GetType() != typeof(ChatListItem)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ChatListItem), obj.GetType());
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     private static ChatListItem Read(ChatListItem obj, global::ProtoBuf.ProtoReader reader)
     {
@@ -75,7 +75,7 @@ namespace Com.Cyvenex.H1.Communication
                     global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                     obj = created;
                 }
-                reader.AppendExtensionData((global::ProtoBuf.IExtensible) obj);
+                reader.AppendExtensionData(obj);
             }
         }
         if ((object)obj == null)
@@ -88,8 +88,8 @@ namespace Com.Cyvenex.H1.Communication
     }
     private static void Write(CopyDropItem obj, global::ProtoBuf.ProtoWriter writer)
     {
-        if (((object) obj).GetType() != typeof(CopyDropItem)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(CopyDropItem), ((object) obj).GetType());
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) obj, writer);
+        if (obj.GetType() != typeof(CopyDropItem)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(CopyDropItem), obj.GetType());
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     private static CopyDropItem Read(CopyDropItem obj, global::ProtoBuf.ProtoReader reader)
     {
@@ -103,7 +103,7 @@ namespace Com.Cyvenex.H1.Communication
                     global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                     obj = created;
                 }
-                reader.AppendExtensionData((global::ProtoBuf.IExtensible) obj);
+                reader.AppendExtensionData(obj);
             }
         }
         if ((object)obj == null)
@@ -116,8 +116,8 @@ namespace Com.Cyvenex.H1.Communication
     }
     private static void Write(DictCopyDrop obj, global::ProtoBuf.ProtoWriter writer)
     {
-        if (((object) obj).GetType() != typeof(DictCopyDrop)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(DictCopyDrop), ((object) obj).GetType());
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) obj, writer);
+        if (obj.GetType() != typeof(DictCopyDrop)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(DictCopyDrop), obj.GetType());
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     private static DictCopyDrop Read(DictCopyDrop obj, global::ProtoBuf.ProtoReader reader)
     {
@@ -131,7 +131,7 @@ namespace Com.Cyvenex.H1.Communication
                     global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                     obj = created;
                 }
-                reader.AppendExtensionData((global::ProtoBuf.IExtensible) obj);
+                reader.AppendExtensionData(obj);
             }
         }
         if ((object)obj == null)
@@ -144,8 +144,8 @@ namespace Com.Cyvenex.H1.Communication
     }
     private static void Write(EmployInfo obj, global::ProtoBuf.ProtoWriter writer)
     {
-        if (((object) obj).GetType() != typeof(EmployInfo)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(EmployInfo), ((object) obj).GetType());
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) obj, writer);
+        if (obj.GetType() != typeof(EmployInfo)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(EmployInfo), obj.GetType());
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     private static EmployInfo Read(EmployInfo obj, global::ProtoBuf.ProtoReader reader)
     {
@@ -159,7 +159,7 @@ namespace Com.Cyvenex.H1.Communication
                     global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                     obj = created;
                 }
-                reader.AppendExtensionData((global::ProtoBuf.IExtensible) obj);
+                reader.AppendExtensionData(obj);
             }
         }
         if ((object)obj == null)
@@ -172,8 +172,8 @@ namespace Com.Cyvenex.H1.Communication
     }
     private static void Write(ExpeditionBoxResult obj, global::ProtoBuf.ProtoWriter writer)
     {
-        if (((object) obj).GetType() != typeof(ExpeditionBoxResult)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ExpeditionBoxResult), ((object) obj).GetType());
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) obj, writer);
+        if (obj.GetType() != typeof(ExpeditionBoxResult)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ExpeditionBoxResult), obj.GetType());
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     private static ExpeditionBoxResult Read(ExpeditionBoxResult obj, global::ProtoBuf.ProtoReader reader)
     {
@@ -187,7 +187,7 @@ namespace Com.Cyvenex.H1.Communication
                     global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                     obj = created;
                 }
-                reader.AppendExtensionData((global::ProtoBuf.IExtensible) obj);
+                reader.AppendExtensionData(obj);
             }
         }
         if ((object)obj == null)
@@ -200,8 +200,8 @@ namespace Com.Cyvenex.H1.Communication
     }
     private static void Write(ExpeditionPlayerCopy obj, global::ProtoBuf.ProtoWriter writer)
     {
-        if (((object) obj).GetType() != typeof(ExpeditionPlayerCopy)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ExpeditionPlayerCopy), ((object) obj).GetType());
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) obj, writer);
+        if (obj.GetType() != typeof(ExpeditionPlayerCopy)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ExpeditionPlayerCopy), obj.GetType());
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     private static ExpeditionPlayerCopy Read(ExpeditionPlayerCopy obj, global::ProtoBuf.ProtoReader reader)
     {
@@ -215,7 +215,7 @@ namespace Com.Cyvenex.H1.Communication
                     global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                     obj = created;
                 }
-                reader.AppendExtensionData((global::ProtoBuf.IExtensible) obj);
+                reader.AppendExtensionData(obj);
             }
         }
         if ((object)obj == null)
@@ -228,8 +228,8 @@ namespace Com.Cyvenex.H1.Communication
     }
     private static void Write(HeroInfo obj, global::ProtoBuf.ProtoWriter writer)
     {
-        if (((object) obj).GetType() != typeof(HeroInfo)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(HeroInfo), ((object) obj).GetType());
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) obj, writer);
+        if (obj.GetType() != typeof(HeroInfo)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(HeroInfo), obj.GetType());
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     private static HeroInfo Read(HeroInfo obj, global::ProtoBuf.ProtoReader reader)
     {
@@ -243,7 +243,7 @@ namespace Com.Cyvenex.H1.Communication
                     global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                     obj = created;
                 }
-                reader.AppendExtensionData((global::ProtoBuf.IExtensible) obj);
+                reader.AppendExtensionData(obj);
             }
         }
         if ((object)obj == null)
@@ -256,8 +256,8 @@ namespace Com.Cyvenex.H1.Communication
     }
     private static void Write(InstHeroEquip obj, global::ProtoBuf.ProtoWriter writer)
     {
-        if (((object) obj).GetType() != typeof(InstHeroEquip)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(InstHeroEquip), ((object) obj).GetType());
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) obj, writer);
+        if (obj.GetType() != typeof(InstHeroEquip)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(InstHeroEquip), obj.GetType());
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     private static InstHeroEquip Read(InstHeroEquip obj, global::ProtoBuf.ProtoReader reader)
     {
@@ -271,7 +271,7 @@ namespace Com.Cyvenex.H1.Communication
                     global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                     obj = created;
                 }
-                reader.AppendExtensionData((global::ProtoBuf.IExtensible) obj);
+                reader.AppendExtensionData(obj);
             }
         }
         if ((object)obj == null)
@@ -284,8 +284,8 @@ namespace Com.Cyvenex.H1.Communication
     }
     private static void Write(InstHeroSkill obj, global::ProtoBuf.ProtoWriter writer)
     {
-        if (((object) obj).GetType() != typeof(InstHeroSkill)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(InstHeroSkill), ((object) obj).GetType());
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) obj, writer);
+        if (obj.GetType() != typeof(InstHeroSkill)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(InstHeroSkill), obj.GetType());
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     private static InstHeroSkill Read(InstHeroSkill obj, global::ProtoBuf.ProtoReader reader)
     {
@@ -299,7 +299,7 @@ namespace Com.Cyvenex.H1.Communication
                     global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                     obj = created;
                 }
-                reader.AppendExtensionData((global::ProtoBuf.IExtensible) obj);
+                reader.AppendExtensionData(obj);
             }
         }
         if ((object)obj == null)
@@ -312,8 +312,8 @@ namespace Com.Cyvenex.H1.Communication
     }
     private static void Write(InstPlayer obj, global::ProtoBuf.ProtoWriter writer)
     {
-        if (((object) obj).GetType() != typeof(InstPlayer)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(InstPlayer), ((object) obj).GetType());
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) obj, writer);
+        if (obj.GetType() != typeof(InstPlayer)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(InstPlayer), obj.GetType());
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     private static InstPlayer Read(InstPlayer obj, global::ProtoBuf.ProtoReader reader)
     {
@@ -327,7 +327,7 @@ namespace Com.Cyvenex.H1.Communication
                     global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                     obj = created;
                 }
-                reader.AppendExtensionData((global::ProtoBuf.IExtensible) obj);
+                reader.AppendExtensionData(obj);
             }
         }
         if ((object)obj == null)
@@ -340,8 +340,8 @@ namespace Com.Cyvenex.H1.Communication
     }
     private static void Write(InstPlayerArenReport obj, global::ProtoBuf.ProtoWriter writer)
     {
-        if (((object) obj).GetType() != typeof(InstPlayerArenReport)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(InstPlayerArenReport), ((object) obj).GetType());
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) obj, writer);
+        if (obj.GetType() != typeof(InstPlayerArenReport)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(InstPlayerArenReport), obj.GetType());
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     private static InstPlayerArenReport Read(InstPlayerArenReport obj, global::ProtoBuf.ProtoReader reader)
     {
@@ -355,7 +355,7 @@ namespace Com.Cyvenex.H1.Communication
                     global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                     obj = created;
                 }
-                reader.AppendExtensionData((global::ProtoBuf.IExtensible) obj);
+                reader.AppendExtensionData(obj);
             }
         }
         if ((object)obj == null)
@@ -368,8 +368,8 @@ namespace Com.Cyvenex.H1.Communication
     }
     private static void Write(InstPlayerArenaTeam obj, global::ProtoBuf.ProtoWriter writer)
     {
-        if (((object) obj).GetType() != typeof(InstPlayerArenaTeam)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(InstPlayerArenaTeam), ((object) obj).GetType());
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) obj, writer);
+        if (obj.GetType() != typeof(InstPlayerArenaTeam)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(InstPlayerArenaTeam), obj.GetType());
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     private static InstPlayerArenaTeam Read(InstPlayerArenaTeam obj, global::ProtoBuf.ProtoReader reader)
     {
@@ -383,7 +383,7 @@ namespace Com.Cyvenex.H1.Communication
                     global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                     obj = created;
                 }
-                reader.AppendExtensionData((global::ProtoBuf.IExtensible) obj);
+                reader.AppendExtensionData(obj);
             }
         }
         if ((object)obj == null)
@@ -396,8 +396,8 @@ namespace Com.Cyvenex.H1.Communication
     }
     private static void Write(InstPlayerCopy obj, global::ProtoBuf.ProtoWriter writer)
     {
-        if (((object) obj).GetType() != typeof(InstPlayerCopy)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(InstPlayerCopy), ((object) obj).GetType());
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) obj, writer);
+        if (obj.GetType() != typeof(InstPlayerCopy)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(InstPlayerCopy), obj.GetType());
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     private static InstPlayerCopy Read(InstPlayerCopy obj, global::ProtoBuf.ProtoReader reader)
     {
@@ -411,7 +411,7 @@ namespace Com.Cyvenex.H1.Communication
                     global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                     obj = created;
                 }
-                reader.AppendExtensionData((global::ProtoBuf.IExtensible) obj);
+                reader.AppendExtensionData(obj);
             }
         }
         if ((object)obj == null)
@@ -424,8 +424,8 @@ namespace Com.Cyvenex.H1.Communication
     }
     private static void Write(InstPlayerEconomy obj, global::ProtoBuf.ProtoWriter writer)
     {
-        if (((object) obj).GetType() != typeof(InstPlayerEconomy)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(InstPlayerEconomy), ((object) obj).GetType());
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) obj, writer);
+        if (obj.GetType() != typeof(InstPlayerEconomy)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(InstPlayerEconomy), obj.GetType());
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     private static InstPlayerEconomy Read(InstPlayerEconomy obj, global::ProtoBuf.ProtoReader reader)
     {
@@ -439,7 +439,7 @@ namespace Com.Cyvenex.H1.Communication
                     global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                     obj = created;
                 }
-                reader.AppendExtensionData((global::ProtoBuf.IExtensible) obj);
+                reader.AppendExtensionData(obj);
             }
         }
         if ((object)obj == null)
@@ -452,8 +452,8 @@ namespace Com.Cyvenex.H1.Communication
     }
     private static void Write(InstPlayerExtendsProp obj, global::ProtoBuf.ProtoWriter writer)
     {
-        if (((object) obj).GetType() != typeof(InstPlayerExtendsProp)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(InstPlayerExtendsProp), ((object) obj).GetType());
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) obj, writer);
+        if (obj.GetType() != typeof(InstPlayerExtendsProp)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(InstPlayerExtendsProp), obj.GetType());
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     private static InstPlayerExtendsProp Read(InstPlayerExtendsProp obj, global::ProtoBuf.ProtoReader reader)
     {
@@ -467,7 +467,7 @@ namespace Com.Cyvenex.H1.Communication
                     global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                     obj = created;
                 }
-                reader.AppendExtensionData((global::ProtoBuf.IExtensible) obj);
+                reader.AppendExtensionData(obj);
             }
         }
         if ((object)obj == null)
@@ -480,8 +480,8 @@ namespace Com.Cyvenex.H1.Communication
     }
     private static void Write(InstPlayerGoods obj, global::ProtoBuf.ProtoWriter writer)
     {
-        if (((object) obj).GetType() != typeof(InstPlayerGoods)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(InstPlayerGoods), ((object) obj).GetType());
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) obj, writer);
+        if (obj.GetType() != typeof(InstPlayerGoods)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(InstPlayerGoods), obj.GetType());
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     private static InstPlayerGoods Read(InstPlayerGoods obj, global::ProtoBuf.ProtoReader reader)
     {
@@ -495,7 +495,7 @@ namespace Com.Cyvenex.H1.Communication
                     global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                     obj = created;
                 }
-                reader.AppendExtensionData((global::ProtoBuf.IExtensible) obj);
+                reader.AppendExtensionData(obj);
             }
         }
         if ((object)obj == null)
@@ -508,8 +508,8 @@ namespace Com.Cyvenex.H1.Communication
     }
     private static void Write(InstPlayerHero obj, global::ProtoBuf.ProtoWriter writer)
     {
-        if (((object) obj).GetType() != typeof(InstPlayerHero)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(InstPlayerHero), ((object) obj).GetType());
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) obj, writer);
+        if (obj.GetType() != typeof(InstPlayerHero)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(InstPlayerHero), obj.GetType());
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     private static InstPlayerHero Read(InstPlayerHero obj, global::ProtoBuf.ProtoReader reader)
     {
@@ -523,7 +523,7 @@ namespace Com.Cyvenex.H1.Communication
                     global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                     obj = created;
                 }
-                reader.AppendExtensionData((global::ProtoBuf.IExtensible) obj);
+                reader.AppendExtensionData(obj);
             }
         }
         if ((object)obj == null)
@@ -536,8 +536,8 @@ namespace Com.Cyvenex.H1.Communication
     }
     private static void Write(InstPlayerUserGuide obj, global::ProtoBuf.ProtoWriter writer)
     {
-        if (((object) obj).GetType() != typeof(InstPlayerUserGuide)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(InstPlayerUserGuide), ((object) obj).GetType());
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) obj, writer);
+        if (obj.GetType() != typeof(InstPlayerUserGuide)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(InstPlayerUserGuide), obj.GetType());
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     private static InstPlayerUserGuide Read(InstPlayerUserGuide obj, global::ProtoBuf.ProtoReader reader)
     {
@@ -551,7 +551,7 @@ namespace Com.Cyvenex.H1.Communication
                     global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                     obj = created;
                 }
-                reader.AppendExtensionData((global::ProtoBuf.IExtensible) obj);
+                reader.AppendExtensionData(obj);
             }
         }
         if ((object)obj == null)
@@ -564,8 +564,8 @@ namespace Com.Cyvenex.H1.Communication
     }
     private static void Write(InstShopItem obj, global::ProtoBuf.ProtoWriter writer)
     {
-        if (((object) obj).GetType() != typeof(InstShopItem)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(InstShopItem), ((object) obj).GetType());
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) obj, writer);
+        if (obj.GetType() != typeof(InstShopItem)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(InstShopItem), obj.GetType());
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     private static InstShopItem Read(InstShopItem obj, global::ProtoBuf.ProtoReader reader)
     {
@@ -579,7 +579,7 @@ namespace Com.Cyvenex.H1.Communication
                     global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                     obj = created;
                 }
-                reader.AppendExtensionData((global::ProtoBuf.IExtensible) obj);
+                reader.AppendExtensionData(obj);
             }
         }
         if ((object)obj == null)
@@ -592,8 +592,8 @@ namespace Com.Cyvenex.H1.Communication
     }
     private static void Write(InstUnion obj, global::ProtoBuf.ProtoWriter writer)
     {
-        if (((object) obj).GetType() != typeof(InstUnion)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(InstUnion), ((object) obj).GetType());
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) obj, writer);
+        if (obj.GetType() != typeof(InstUnion)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(InstUnion), obj.GetType());
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     private static InstUnion Read(InstUnion obj, global::ProtoBuf.ProtoReader reader)
     {
@@ -607,7 +607,7 @@ namespace Com.Cyvenex.H1.Communication
                     global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                     obj = created;
                 }
-                reader.AppendExtensionData((global::ProtoBuf.IExtensible) obj);
+                reader.AppendExtensionData(obj);
             }
         }
         if ((object)obj == null)
@@ -620,8 +620,8 @@ namespace Com.Cyvenex.H1.Communication
     }
     private static void Write(JumpCopyResult obj, global::ProtoBuf.ProtoWriter writer)
     {
-        if (((object) obj).GetType() != typeof(JumpCopyResult)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(JumpCopyResult), ((object) obj).GetType());
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) obj, writer);
+        if (obj.GetType() != typeof(JumpCopyResult)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(JumpCopyResult), obj.GetType());
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     private static JumpCopyResult Read(JumpCopyResult obj, global::ProtoBuf.ProtoReader reader)
     {
@@ -635,7 +635,7 @@ namespace Com.Cyvenex.H1.Communication
                     global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                     obj = created;
                 }
-                reader.AppendExtensionData((global::ProtoBuf.IExtensible) obj);
+                reader.AppendExtensionData(obj);
             }
         }
         if ((object)obj == null)
@@ -648,8 +648,8 @@ namespace Com.Cyvenex.H1.Communication
     }
     private static void Write(MineralInfo obj, global::ProtoBuf.ProtoWriter writer)
     {
-        if (((object) obj).GetType() != typeof(MineralInfo)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(MineralInfo), ((object) obj).GetType());
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) obj, writer);
+        if (obj.GetType() != typeof(MineralInfo)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(MineralInfo), obj.GetType());
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     private static MineralInfo Read(MineralInfo obj, global::ProtoBuf.ProtoReader reader)
     {
@@ -663,7 +663,7 @@ namespace Com.Cyvenex.H1.Communication
                     global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                     obj = created;
                 }
-                reader.AppendExtensionData((global::ProtoBuf.IExtensible) obj);
+                reader.AppendExtensionData(obj);
             }
         }
         if ((object)obj == null)
@@ -676,8 +676,8 @@ namespace Com.Cyvenex.H1.Communication
     }
     private static void Write(PlatformAccount obj, global::ProtoBuf.ProtoWriter writer)
     {
-        if (((object) obj).GetType() != typeof(PlatformAccount)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PlatformAccount), ((object) obj).GetType());
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) obj, writer);
+        if (obj.GetType() != typeof(PlatformAccount)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PlatformAccount), obj.GetType());
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     private static PlatformAccount Read(PlatformAccount obj, global::ProtoBuf.ProtoReader reader)
     {
@@ -691,7 +691,7 @@ namespace Com.Cyvenex.H1.Communication
                     global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                     obj = created;
                 }
-                reader.AppendExtensionData((global::ProtoBuf.IExtensible) obj);
+                reader.AppendExtensionData(obj);
             }
         }
         if ((object)obj == null)
@@ -704,8 +704,8 @@ namespace Com.Cyvenex.H1.Communication
     }
     private static void Write(PlatformRechargeLog obj, global::ProtoBuf.ProtoWriter writer)
     {
-        if (((object) obj).GetType() != typeof(PlatformRechargeLog)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PlatformRechargeLog), ((object) obj).GetType());
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) obj, writer);
+        if (obj.GetType() != typeof(PlatformRechargeLog)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PlatformRechargeLog), obj.GetType());
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     private static PlatformRechargeLog Read(PlatformRechargeLog obj, global::ProtoBuf.ProtoReader reader)
     {
@@ -719,7 +719,7 @@ namespace Com.Cyvenex.H1.Communication
                     global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                     obj = created;
                 }
-                reader.AppendExtensionData((global::ProtoBuf.IExtensible) obj);
+                reader.AppendExtensionData(obj);
             }
         }
         if ((object)obj == null)
@@ -732,8 +732,8 @@ namespace Com.Cyvenex.H1.Communication
     }
     private static void Write(PlayerFightingObj obj, global::ProtoBuf.ProtoWriter writer)
     {
-        if (((object) obj).GetType() != typeof(PlayerFightingObj)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PlayerFightingObj), ((object) obj).GetType());
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) obj, writer);
+        if (obj.GetType() != typeof(PlayerFightingObj)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PlayerFightingObj), obj.GetType());
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     private static PlayerFightingObj Read(PlayerFightingObj obj, global::ProtoBuf.ProtoReader reader)
     {
@@ -747,7 +747,7 @@ namespace Com.Cyvenex.H1.Communication
                     global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                     obj = created;
                 }
-                reader.AppendExtensionData((global::ProtoBuf.IExtensible) obj);
+                reader.AppendExtensionData(obj);
             }
         }
         if ((object)obj == null)
@@ -760,8 +760,8 @@ namespace Com.Cyvenex.H1.Communication
     }
     private static void Write(PlayerInfoItem obj, global::ProtoBuf.ProtoWriter writer)
     {
-        if (((object) obj).GetType() != typeof(PlayerInfoItem)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PlayerInfoItem), ((object) obj).GetType());
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) obj, writer);
+        if (obj.GetType() != typeof(PlayerInfoItem)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PlayerInfoItem), obj.GetType());
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     private static PlayerInfoItem Read(PlayerInfoItem obj, global::ProtoBuf.ProtoReader reader)
     {
@@ -775,7 +775,7 @@ namespace Com.Cyvenex.H1.Communication
                     global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                     obj = created;
                 }
-                reader.AppendExtensionData((global::ProtoBuf.IExtensible) obj);
+                reader.AppendExtensionData(obj);
             }
         }
         if ((object)obj == null)
@@ -788,8 +788,8 @@ namespace Com.Cyvenex.H1.Communication
     }
     private static void Write(ShopItem obj, global::ProtoBuf.ProtoWriter writer)
     {
-        if (((object) obj).GetType() != typeof(ShopItem)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ShopItem), ((object) obj).GetType());
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) obj, writer);
+        if (obj.GetType() != typeof(ShopItem)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ShopItem), obj.GetType());
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     private static ShopItem Read(ShopItem obj, global::ProtoBuf.ProtoReader reader)
     {
@@ -803,7 +803,7 @@ namespace Com.Cyvenex.H1.Communication
                     global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                     obj = created;
                 }
-                reader.AppendExtensionData((global::ProtoBuf.IExtensible) obj);
+                reader.AppendExtensionData(obj);
             }
         }
         if ((object)obj == null)
@@ -816,8 +816,8 @@ namespace Com.Cyvenex.H1.Communication
     }
     private static void Write(UnionShow obj, global::ProtoBuf.ProtoWriter writer)
     {
-        if (((object) obj).GetType() != typeof(UnionShow)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(UnionShow), ((object) obj).GetType());
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) obj, writer);
+        if (obj.GetType() != typeof(UnionShow)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(UnionShow), obj.GetType());
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     private static UnionShow Read(UnionShow obj, global::ProtoBuf.ProtoReader reader)
     {
@@ -831,7 +831,7 @@ namespace Com.Cyvenex.H1.Communication
                     global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                     obj = created;
                 }
-                reader.AppendExtensionData((global::ProtoBuf.IExtensible) obj);
+                reader.AppendExtensionData(obj);
             }
         }
         if ((object)obj == null)
@@ -844,8 +844,8 @@ namespace Com.Cyvenex.H1.Communication
     }
     private static void Write(WorldBoss obj, global::ProtoBuf.ProtoWriter writer)
     {
-        if (((object) obj).GetType() != typeof(WorldBoss)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(WorldBoss), ((object) obj).GetType());
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) obj, writer);
+        if (obj.GetType() != typeof(WorldBoss)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(WorldBoss), obj.GetType());
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     private static WorldBoss Read(WorldBoss obj, global::ProtoBuf.ProtoReader reader)
     {
@@ -859,7 +859,7 @@ namespace Com.Cyvenex.H1.Communication
                     global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                     obj = created;
                 }
-                reader.AppendExtensionData((global::ProtoBuf.IExtensible) obj);
+                reader.AppendExtensionData(obj);
             }
         }
         if ((object)obj == null)
@@ -872,8 +872,8 @@ namespace Com.Cyvenex.H1.Communication
     }
     private static void Write(WorldBossPlayerStateUtil obj, global::ProtoBuf.ProtoWriter writer)
     {
-        if (((object) obj).GetType() != typeof(WorldBossPlayerStateUtil)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(WorldBossPlayerStateUtil), ((object) obj).GetType());
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) obj, writer);
+        if (obj.GetType() != typeof(WorldBossPlayerStateUtil)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(WorldBossPlayerStateUtil), obj.GetType());
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     private static WorldBossPlayerStateUtil Read(WorldBossPlayerStateUtil obj, global::ProtoBuf.ProtoReader reader)
     {
@@ -887,7 +887,7 @@ namespace Com.Cyvenex.H1.Communication
                     global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                     obj = created;
                 }
-                reader.AppendExtensionData((global::ProtoBuf.IExtensible) obj);
+                reader.AppendExtensionData(obj);
             }
         }
         if ((object)obj == null)
@@ -900,8 +900,8 @@ namespace Com.Cyvenex.H1.Communication
     }
     private static void Write(WorldBossRankInfo obj, global::ProtoBuf.ProtoWriter writer)
     {
-        if (((object) obj).GetType() != typeof(WorldBossRankInfo)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(WorldBossRankInfo), ((object) obj).GetType());
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) obj, writer);
+        if (obj.GetType() != typeof(WorldBossRankInfo)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(WorldBossRankInfo), obj.GetType());
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     private static WorldBossRankInfo Read(WorldBossRankInfo obj, global::ProtoBuf.ProtoReader reader)
     {
@@ -915,7 +915,7 @@ namespace Com.Cyvenex.H1.Communication
                     global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                     obj = created;
                 }
-                reader.AppendExtensionData((global::ProtoBuf.IExtensible) obj);
+                reader.AppendExtensionData(obj);
             }
         }
         if ((object)obj == null)
@@ -928,8 +928,8 @@ namespace Com.Cyvenex.H1.Communication
     }
     private static void Write(WorldBossTimeUtil obj, global::ProtoBuf.ProtoWriter writer)
     {
-        if (((object) obj).GetType() != typeof(WorldBossTimeUtil)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(WorldBossTimeUtil), ((object) obj).GetType());
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) obj, writer);
+        if (obj.GetType() != typeof(WorldBossTimeUtil)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(WorldBossTimeUtil), obj.GetType());
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     private static WorldBossTimeUtil Read(WorldBossTimeUtil obj, global::ProtoBuf.ProtoReader reader)
     {
@@ -943,7 +943,7 @@ namespace Com.Cyvenex.H1.Communication
                     global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                     obj = created;
                 }
-                reader.AppendExtensionData((global::ProtoBuf.IExtensible) obj);
+                reader.AppendExtensionData(obj);
             }
         }
         if ((object)obj == null)

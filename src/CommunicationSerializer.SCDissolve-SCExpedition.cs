@@ -17,7 +17,7 @@ namespace Com.Cyvenex.H1.Communication
             if (value.GetType() != typeof(SCDissolveUnion)) {
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SCDissolveUnion), value.GetType());
 }
-            ProtoWriter.AppendExtensionData(((IExtensible)(value)), dest);
+            ProtoWriter.AppendExtensionData(value, dest);
         }
         /// <summary>
         /// Every field header counts as unknown here and is stored as extension data. Nothing is
@@ -35,7 +35,7 @@ namespace Com.Cyvenex.H1.Communication
                     ProtoReader.NoteObject(obj, source);
                     value = obj;
                 }
-                source.AppendExtensionData(((IExtensible)(value)));
+                source.AppendExtensionData(value);
 }
             // An empty payload reads no headers but still yields a new instance, never null, so
             // callers can use the result without a null check.
@@ -52,7 +52,7 @@ namespace Com.Cyvenex.H1.Communication
 }
             // Zero is the default and is not written at all. A reader that finds field 1 missing
             // leaves PMId at 0, so 0 and "absent" look the same on the wire.
-            long PMId = (long)(value.PMId);
+            long PMId = value.PMId;
             if (PMId != 0)
             {
                 // Field 1 is a varint. A negative PMId is encoded as its two's-complement 64-bit
@@ -62,7 +62,7 @@ namespace Com.Cyvenex.H1.Communication
 }
             // Unknown fields are appended after the known ones. Readers dispatch on field number,
             // not position, so this order does not affect decoding.
-            ProtoWriter.AppendExtensionData(((IExtensible)(value)), dest);
+            ProtoWriter.AppendExtensionData(value, dest);
         }
         private static SCEndAttackMineral Read(SCEndAttackMineral value, ProtoReader source) {
            int num;
@@ -78,7 +78,7 @@ namespace Com.Cyvenex.H1.Communication
                                     ProtoReader.NoteObject(obj, source);
                                     value = obj;
                                 }
-                                long val = (long)(source.ReadInt64());
+                                long val = source.ReadInt64();
                                 value.PMId = val;
                             }
                         break;
@@ -92,7 +92,7 @@ namespace Com.Cyvenex.H1.Communication
                         // Any field number other than 1 is kept verbatim as extension data instead
                         // of being skipped, so fields added by newer senders are passed on when
                         // this object is written again.
-                        source.AppendExtensionData(((IExtensible)(value)));
+                        source.AppendExtensionData(value);
                     }
                         break;
 }
@@ -156,7 +156,7 @@ namespace Com.Cyvenex.H1.Communication
                     ProtoWriter.WriteString(playerExpStr, dest);
 }
 }
-            ProtoWriter.AppendExtensionData(((IExtensible)(value)), dest);
+            ProtoWriter.AppendExtensionData(value, dest);
         }
         private static SCEndBattle Read(SCEndBattle value, ProtoReader source) {
            int num;
@@ -257,7 +257,7 @@ namespace Com.Cyvenex.H1.Communication
                             ProtoReader.NoteObject(obj, source);
                             value = obj;
                         }
-                        source.AppendExtensionData(((IExtensible)(value)));
+                        source.AppendExtensionData(value);
                     }
                         break;
 }
@@ -310,14 +310,14 @@ namespace Com.Cyvenex.H1.Communication
                 List<int>.Enumerator enumerator = MineralHeroId.GetEnumerator();
                 while ((enumerator.MoveNext() != false))
                 {
-                    int val = ((int)(enumerator.Current));
+                    int val = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
                     // A negative id is written as a 10-byte varint. For example, -1 takes 10 bytes
                     // while 1 takes 1.
                     ProtoWriter.WriteInt32(val, dest);
 }
 }
-            ProtoWriter.AppendExtensionData(((IExtensible)(value)), dest);
+            ProtoWriter.AppendExtensionData(value, dest);
         }
         private static SCEnterHeroCamp Read(SCEnterHeroCamp value, ProtoReader source) {
            int num;
@@ -390,7 +390,7 @@ namespace Com.Cyvenex.H1.Communication
                                     int tmp = source.FieldNumber;
                                     do
                                     {
-                                        MineralHeroId.Add((int)(source.ReadInt32()));
+                                        MineralHeroId.Add(source.ReadInt32());
 }
                                     while ((source.TryReadFieldHeader(tmp) != false));
                                 }
@@ -402,7 +402,7 @@ namespace Com.Cyvenex.H1.Communication
                                     SubItemToken token = ProtoReader.StartSubItem(source);
                                     while ((ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source) != false))
                                     {
-                                        MineralHeroId.Add((int)(source.ReadInt32()));
+                                        MineralHeroId.Add(source.ReadInt32());
 }
                                     ProtoReader.EndSubItem(token, source);
 }
@@ -415,7 +415,7 @@ namespace Com.Cyvenex.H1.Communication
                             ProtoReader.NoteObject(obj, source);
                             value = obj;
                         }
-                        source.AppendExtensionData(((IExtensible)(value)));
+                        source.AppendExtensionData(value);
                     }
                         break;
 }
@@ -433,7 +433,7 @@ namespace Com.Cyvenex.H1.Communication
 }
             // State 0 is the default and is omitted. Any other value, negative ones included, is
             // written.
-            int activeState = (int)(value.activeState);
+            int activeState = value.activeState;
             if (activeState != 0)
             {
                 ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
@@ -503,7 +503,7 @@ namespace Com.Cyvenex.H1.Communication
                 Write(((WorldBossPlayerStateUtil)(playerStateInfo)), dest);
                 ProtoWriter.EndSubItem(token, dest);
 }
-            ProtoWriter.AppendExtensionData(((IExtensible)(value)), dest);
+            ProtoWriter.AppendExtensionData(value, dest);
         }
         private static SCEnterWorldBoss Read(SCEnterWorldBoss value, ProtoReader source) {
            int num;
@@ -519,7 +519,7 @@ namespace Com.Cyvenex.H1.Communication
                                 }
                                 // The int is read without range checks. The last field-1
                                 // occurrence wins.
-                                int val = (int)(source.ReadInt32());
+                                int val = source.ReadInt32();
                                 value.activeState = val;
                             }
                         break;
@@ -648,7 +648,7 @@ namespace Com.Cyvenex.H1.Communication
                             ProtoReader.NoteObject(obj, source);
                             value = obj;
                         }
-                        source.AppendExtensionData(((IExtensible)(value)));
+                        source.AppendExtensionData(value);
                     }
                         break;
 }
@@ -668,7 +668,7 @@ namespace Com.Cyvenex.H1.Communication
             if (value.GetType() != typeof(SCEquipEnchanting)) {
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SCEquipEnchanting), value.GetType());
 }
-            ProtoWriter.AppendExtensionData(((IExtensible)(value)), dest);
+            ProtoWriter.AppendExtensionData(value, dest);
         }
         /// <summary>
         /// Every field is treated as unknown, so a newer sender's fields survive here intact.
@@ -682,7 +682,7 @@ namespace Com.Cyvenex.H1.Communication
                     ProtoReader.NoteObject(obj, source);
                     value = obj;
                 }
-                source.AppendExtensionData(((IExtensible)(value)));
+                source.AppendExtensionData(value);
 }
             if (value == default(SCEquipEnchanting)) {
                 SCEquipEnchanting obj = new SCEquipEnchanting();
@@ -725,7 +725,7 @@ namespace Com.Cyvenex.H1.Communication
                     ProtoWriter.EndSubItem(token, dest);
 }
 }
-            ProtoWriter.AppendExtensionData(((IExtensible)(value)), dest);
+            ProtoWriter.AppendExtensionData(value, dest);
         }
         private static SCEquipsToHero Read(SCEquipsToHero value, ProtoReader source) {
            int num;
@@ -787,7 +787,7 @@ namespace Com.Cyvenex.H1.Communication
                             ProtoReader.NoteObject(obj, source);
                             value = obj;
                         }
-                        source.AppendExtensionData(((IExtensible)(value)));
+                        source.AppendExtensionData(value);
                     }
                         break;
 }
@@ -813,7 +813,7 @@ namespace Com.Cyvenex.H1.Communication
                 Write(((InstHeroEquip)(instHeroEquip)), dest);
                 ProtoWriter.EndSubItem(token, dest);
 }
-            ProtoWriter.AppendExtensionData(((IExtensible)(value)), dest);
+            ProtoWriter.AppendExtensionData(value, dest);
         }
         private static SCEquipToHero Read(SCEquipToHero value, ProtoReader source) {
            int num;
@@ -846,7 +846,7 @@ namespace Com.Cyvenex.H1.Communication
                             ProtoReader.NoteObject(obj, source);
                             value = obj;
                         }
-                        source.AppendExtensionData(((IExtensible)(value)));
+                        source.AppendExtensionData(value);
                     }
                         break;
 }
@@ -865,7 +865,7 @@ namespace Com.Cyvenex.H1.Communication
             if (value.GetType() != typeof(SCEvolvementHero)) {
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SCEvolvementHero), value.GetType());
 }
-            ProtoWriter.AppendExtensionData(((IExtensible)(value)), dest);
+            ProtoWriter.AppendExtensionData(value, dest);
         }
         /// <summary>
         /// Fields are all retained as extension data. An empty payload still returns a new
@@ -880,7 +880,7 @@ namespace Com.Cyvenex.H1.Communication
                     ProtoReader.NoteObject(obj, source);
                     value = obj;
                 }
-                source.AppendExtensionData(((IExtensible)(value)));
+                source.AppendExtensionData(value);
 }
             if (value == default(SCEvolvementHero)) {
                 SCEvolvementHero obj = new SCEvolvementHero();
@@ -908,7 +908,7 @@ namespace Com.Cyvenex.H1.Communication
                     ProtoWriter.EndSubItem(token, dest);
 }
 }
-            ProtoWriter.AppendExtensionData(((IExtensible)(value)), dest);
+            ProtoWriter.AppendExtensionData(value, dest);
         }
         private static SCExpeditionBox Read(SCExpeditionBox value, ProtoReader source) {
            int num;
@@ -945,7 +945,7 @@ namespace Com.Cyvenex.H1.Communication
                             ProtoReader.NoteObject(obj, source);
                             value = obj;
                         }
-                        source.AppendExtensionData(((IExtensible)(value)));
+                        source.AppendExtensionData(value);
                     }
                         break;
 }
