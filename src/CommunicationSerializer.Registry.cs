@@ -1,9 +1,5 @@
-using Com.Cyvenex.H1.Communication;
-
 namespace Com.Cyvenex.H1.Communication {
-  // CommunicationSerializer
   public sealed partial class CommunicationSerializer : ProtoBuf.Meta.TypeModel {
-    // Static Constructor
     static CommunicationSerializer() {
       // Runs once, before the first use of CommunicationSerializer, and fills the table that maps
       // each registered message, configuration or record type to its fixed index. The capacity of

@@ -4,7 +4,6 @@ namespace Com.Cyvenex.H1.Communication
     using ProtoBuf.Meta;
     using System;
     using System.Collections.Generic;
-    using System.Runtime.CompilerServices;
     
     public sealed partial class CommunicationSerializer : TypeModel {
         /// <summary>

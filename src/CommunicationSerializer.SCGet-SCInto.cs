@@ -5,9 +5,6 @@ namespace Com.Cyvenex.H1.Communication
 
     using ProtoBuf;
     using ProtoBuf.Meta;
-
-    using Com.Cyvenex.H1;
-    using Com.Cyvenex.H1.Communication;
     
     public sealed partial class CommunicationSerializer : TypeModel
     {
